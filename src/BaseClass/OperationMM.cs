@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Data.OracleClient;
 using System.Management;
 using Microsoft.Win32;
-using Microsoft.Reporting.WinForms;
 
 
 namespace IMS.BaseClass
@@ -386,10 +385,10 @@ namespace IMS.BaseClass
                     strNO = string.Format("{0:00000}", iNo);
                     break;
                 case "6":
-                    strNO = string.Format("{0:0000}", iNo);
+                    strNO = string.Format("{0:000000}", iNo);
                     break;
                 case "7":
-                    strNO = string.Format("{0:000000}", iNo);
+                    strNO = string.Format("{0:0000000}", iNo);
                     break;
                 case "8":
                     strNO = string.Format("{0:00000000}", iNo);

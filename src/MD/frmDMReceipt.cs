@@ -170,7 +170,7 @@ namespace IMS.MD
             //参数说明：strOldID主键未更新前的值，IsWriteOperLog操作是否写入日志
             //strID从各文本框等控件传入的主键值，在添加时与修改时更新的主键相同
             //保存修改，包含新增和更新
-            oper.toolSave(this, toolStrip1, groupBox1, tsslStatus, strUserGroupName, strUserName, strUserORG, IsWriteOperLog, chkIsCheck, dgvInfoView, strTBName, strPKName, strID, strOldID, strCodeAdd, strCodeAmend, ref strEditRem);
+            toolSaveData(this, toolStrip1, groupBox1, tsslStatus, strUserGroupName, strUserName, strUserORG, IsWriteOperLog, chkIsCheck, dgvInfoView, strTBName, strPKName, strID, strOldID, strCodeAdd, strCodeAmend, ref strEditRem);
             txtOK_Click(sender, e);
             dgvInfoEdit.ReadOnly = true;
         }

@@ -7,7 +7,6 @@ using System.Data;
 using System.Management;   // 管理单元（WMI 中使用）
 
 using IMS.BaseClass;
-using IMS.BaseClass.OperationMM;
 using System.Data.OracleClient;
 
 namespace IMS.MM
@@ -340,7 +339,7 @@ namespace IMS.MM
         {
             // Withdrawal works only from the pending-requests tab, because txtReqID is filled from
             // that tab's grid.
-            if (tabControl2.SelectedIndex != 1)
+            if (tabControl1.SelectedIndex != 1)
             {
                 MessageBox.Show("本功能只能撤销已提交的物资编码申请，不能用于删除已经提交的物资编码！请切换到【待处理的物资编码申请】标签页再选中记录！",
                     "软件提示",
@@ -478,7 +477,7 @@ namespace IMS.MM
                     //物资名称应该去掉单引号
                     string str = cmbPartName.Text;
                     // Quotes are stripped before the name reaches the database search.
-                    cmbPartName.Text = oper.txtReplaceString(str);
+                    cmbPartName.Text = operMM.txtReplaceString(str);
                     // An empty name runs no search, and the grid keeps its previous result.
                     if (!string.IsNullOrEmpty(cmbPartName.Text))
                     {

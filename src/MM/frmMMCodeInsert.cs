@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using IMS.BaseClass;
-using IMS.BaseManage;
 
 namespace IMS.MM
 {
@@ -168,14 +167,14 @@ namespace IMS.MM
         {
             if (cmbSpecs01.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs01.Text = oper.txtReplaceWithSpaceString(cmbSpecs01.Text);
+                cmbSpecs01.Text = operMM.txtReplaceWithSpaceString(cmbSpecs01.Text);
             }
         }
         private void cmbSpecs02_Leave(object sender, EventArgs e)
         {
             if (cmbSpecs02.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs02.Text = oper.txtReplaceWithSpaceString(cmbSpecs02.Text);
+                cmbSpecs02.Text = operMM.txtReplaceWithSpaceString(cmbSpecs02.Text);
             }
         }
 
@@ -183,7 +182,7 @@ namespace IMS.MM
         {
             if (cmbSpecs03.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs03.Text = oper.txtReplaceWithSpaceString(cmbSpecs03.Text);
+                cmbSpecs03.Text = operMM.txtReplaceWithSpaceString(cmbSpecs03.Text);
             }
         }
 
@@ -191,7 +190,7 @@ namespace IMS.MM
         {
             if (cmbSpecs04.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs04.Text = oper.txtReplaceWithSpaceString(cmbSpecs04.Text);
+                cmbSpecs04.Text = operMM.txtReplaceWithSpaceString(cmbSpecs04.Text);
             }
         }
 
@@ -199,7 +198,7 @@ namespace IMS.MM
         {
             if (cmbSpecs05.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs05.Text = oper.txtReplaceWithSpaceString(cmbSpecs05.Text);
+                cmbSpecs05.Text = operMM.txtReplaceWithSpaceString(cmbSpecs05.Text);
             }
         }
 
@@ -207,7 +206,7 @@ namespace IMS.MM
         {
             if (cmbSpecs06.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs06.Text = oper.txtReplaceWithSpaceString(cmbSpecs06.Text);
+                cmbSpecs06.Text = operMM.txtReplaceWithSpaceString(cmbSpecs06.Text);
             }
         }
 
@@ -215,7 +214,7 @@ namespace IMS.MM
         {
             if (cmbSpecs07.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs07.Text = oper.txtReplaceWithSpaceString(cmbSpecs07.Text);
+                cmbSpecs07.Text = operMM.txtReplaceWithSpaceString(cmbSpecs07.Text);
             }
         }
 
@@ -223,7 +222,7 @@ namespace IMS.MM
         {
             if (cmbSpecs08.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs08.Text = oper.txtReplaceWithSpaceString(cmbSpecs08.Text);
+                cmbSpecs08.Text = operMM.txtReplaceWithSpaceString(cmbSpecs08.Text);
             }
         }
 
@@ -231,7 +230,7 @@ namespace IMS.MM
         {
             if (cmbSpecs09.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs09.Text = oper.txtReplaceWithSpaceString(cmbSpecs09.Text);
+                cmbSpecs09.Text = operMM.txtReplaceWithSpaceString(cmbSpecs09.Text);
             }
         }
 
@@ -239,7 +238,7 @@ namespace IMS.MM
         {
             if (cmbSpecs10.DropDownStyle != ComboBoxStyle.DropDownList)
             {
-                cmbSpecs10.Text = oper.txtReplaceWithSpaceString(cmbSpecs10.Text);
+                cmbSpecs10.Text = operMM.txtReplaceWithSpaceString(cmbSpecs10.Text);
             }
         }
         #endregion
@@ -270,9 +269,9 @@ namespace IMS.MM
         {
             // Clean the text first so the empty check, the length check, the lookups and the saved
             // record all use the same value.
-            cmbPartName.Text = oper.txtReplaceString(cmbPartName.Text);
-            cmbSpecs01.Text = oper.txtReplaceWithSpaceString(cmbSpecs01.Text);
-            cmbSpecs02.Text = oper.txtReplaceWithSpaceString(cmbSpecs02.Text);
+            cmbPartName.Text = operMM.txtReplaceString(cmbPartName.Text);
+            cmbSpecs01.Text = operMM.txtReplaceWithSpaceString(cmbSpecs01.Text);
+            cmbSpecs02.Text = operMM.txtReplaceWithSpaceString(cmbSpecs02.Text);
             if (cmbPartName.Text == "")
             {
                 MessageBox.Show("必须输入备件名称!");
@@ -788,6 +787,185 @@ namespace IMS.MM
                 conn.Dispose();
                 conn=null;
             }
+        }
+        #endregion
+
+        #region 窗体变量及加载
+        DataBase db = new DataBase();   //创建数据库操作对象实例
+        CommonUse commUse = new CommonUse();
+        Operation oper = new Operation();
+        OperationMM operMM = new OperationMM();//物资信息类
+        string strUserName = ProClass.UserName, //提取公共类中的登录用户名
+                strUserGroupName = ProClass.UserGroupName, //提取公共类中的登录用户组
+                     strUserORG = ProClass.UserORG;        //提取公共类中的登录用户机构
+        string strEditRem = "";
+        string strLogRemark = "";
+        bool IsWriteOperLog = true;//true：启动操作记录写入；false：屏蔽操作记录写入
+        string strTBName = "tb_M_Goods";
+        string strPKName = "GoID";
+        int iClassLength = 0;//物资分类编码位数，取自编码规则
+
+        public frmMMCodeInsert()
+        {
+            InitializeComponent();
+        }
+        //窗体加载
+        private void frmMMCodeInsert_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                //按用户组权限设置工具栏按钮，其可用状态带动本窗体的各功能按钮；
+                //本窗体工具栏的编辑按钮隐藏，录入区groupBox1始终可录入，故工具栏操作只作用于列表区groupBox3
+                oper.SetControlsInitStatus(toolStrip1, groupBox3, this, strUserGroupName);
+                cbxCondition.Items.Add("按物资名称查询");
+                cbxCondition.SelectedIndex = 0;
+                //绑定下拉框：物资分类、计量单位、默认仓库、物资属性、物资名称
+                commUse.BindComboBox(cmbSubClassName, "SubClassCode", "SubClassName", "select * from tb_M_SubClass order by SubClassCode", "tb_M_SubClass");
+                commUse.BindComboBox(cmbUnit, "UnitCode", "UnitName", "select UnitCode,UnitName from tb_M_Unit order by UnitName", "tb_M_Unit");
+                commUse.BindComboBox(cmbSTID, "StID", "STName", "select StID,STName from tb_M_ST order by STName", "tb_M_ST");
+                commUse.BindComboBox(cmbGoAttribute, "ItemValue", "Item", "select Item,ItemValue from tb_S_Setting where ItemClass='物资属性'  order by ItemValue", "tb_S_Setting");
+                commUse.BindComboBox(cmbPartName, "PartName", "PartName", "select distinct PartName from tb_M_Goods order by PartName", "tb_M_Goods");
+                cmbSubClassName.SelectedIndex = -1;
+                cmbUnit.SelectedIndex = -1;
+                cmbSTID.SelectedIndex = -1;
+                cmbPartName.SelectedIndex = -1;
+                txtNo0.Text = operMM.GetDefPreFix();//得到默认前缀
+                ResetLabValue();  //初始化规格型号标题
+                DispCodeRule();   //彩色显示编码规则
+                tsslReqCodeCount.Text = "编码申请:" + operMM.GetReqCodeCount();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("打开窗体出错，错误信息为" + ex.Message, "软件提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void frmMMItemName_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (this.toolSave.Enabled)
+            {
+                //需要保存时留在窗体内，由用户提交
+                if (MessageBox.Show("当前窗体数据尚未保存，窗体退出前是否需要保存？", "软件提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+                {
+                    e.Cancel = true;
+                }
+            }
+        }
+        #endregion
+
+        #region 工具栏功能
+        private void toolAdd_Click(object sender, EventArgs e)
+        {
+            oper.toolAdd(this, toolStrip1, groupBox3, tsslStatus);
+        }
+
+        private void toolAmend_Click(object sender, EventArgs e)
+        {
+            oper.toolAmend(this, toolStrip1, groupBox3, tsslStatus, null);//本窗体无审核标志框
+        }
+
+        private void toolCancel_Click(object sender, EventArgs e)
+        {
+            oper.toolCancel(this, toolStrip1, groupBox3, tsslStatus, strUserGroupName, ref strEditRem);
+        }
+
+        //删除即撤消选中的编码申请
+        private void toolDelete_Click(object sender, EventArgs e)
+        {
+            btnCancelReq_Click(sender, e);
+        }
+
+        private void toolCheck_Click(object sender, EventArgs e)
+        {
+            oper.toolCheck(this, toolStrip1, groupBox3, tsslStatus, strUserGroupName, strUserName, strUserORG,
+                IsWriteOperLog, null, "IsCheck", dgvInfo, strTBName, strPKName, txtGoID.Text);
+        }
+
+        private void toolCorrect_Click(object sender, EventArgs e)
+        {
+            oper.toolCorrect(this, toolStrip1, groupBox3, tsslStatus, ref strEditRem, null);
+        }
+
+        private void toolreflush_Click(object sender, EventArgs e)
+        {
+            oper.toolreflush(this, toolStrip1, groupBox3, tsslStatus, strUserGroupName);
+        }
+
+        private void toolExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void txtKeyWord_KeyUp(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Return)
+            {
+                txtOK_Click(sender, e);
+            }
+        }
+
+        //按物资名称查询已有物资编码
+        private void txtOK_Click(object sender, EventArgs e)
+        {
+            txtKeyWord.Text = operMM.txtReplaceString(txtKeyWord.Text);
+            dgvInfo.DataSource = operMM.GetDataSetPart("PartName", txtKeyWord.Text).Tables[0].DefaultView;
+            tabControl1.SelectedIndex = 0;
+        }
+        #endregion
+
+        #region 分类树及分类名称下拉框
+        /// <summary>
+        /// 由物资分类表生成分类树，上级分类编码为ClassCode
+        /// </summary>
+        private void SetTreeView()
+        {
+            DataTable dt = operMM.TreeFill().Tables[0];
+            Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>();
+            trvFile.Nodes.Clear();
+            foreach (DataRow dr in dt.Rows)
+            {
+                TreeNode t = new TreeNode(dr["SubClassName"].ToString());
+                t.Name = dr["SubClassCode"].ToString();
+                nodes[t.Name] = t;
+            }
+            foreach (DataRow dr in dt.Rows)
+            {
+                TreeNode t = nodes[dr["SubClassCode"].ToString()];
+                string strClassCode = dr["ClassCode"].ToString();
+                //上级分类不存在或为自身时作为根节点
+                if (nodes.ContainsKey(strClassCode) && strClassCode != t.Name)
+                {
+                    nodes[strClassCode].Nodes.Add(t);
+                }
+                else
+                {
+                    trvFile.Nodes.Add(t);
+                }
+            }
+            trvFile.ExpandAll();
+        }
+
+        //单击分类节点：选中该分类并列出其物资
+        private void trvFile_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            cmbSubClassName.SelectedValue = e.Node.Name;
+            dgvInfo.DataSource = operMM.GetDataSetBasePart_bySubClassASC(e.Node.Name).Tables[0].DefaultView;
+            tabControl1.SelectedIndex = 0;
+        }
+
+        private void trvFile_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+            trvFile.SelectedNode = e.Node;
+        }
+
+        //分类编码进入编码的分类段
+        private void cmbSubClassName_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            txtNo1.Text = cmbSubClassName.SelectedIndex >= 0 ? cmbSubClassName.SelectedValue.ToString() : "";
+        }
+
+        private void cmbPartName_SelectedIndexChanged(object sender, EventArgs e)
+        {
         }
         #endregion
 

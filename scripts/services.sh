@@ -13,9 +13,9 @@ start_services() {
     dotnet "$IMS_VAR/sqlserver/SqlServer.dll" 14330 IMS="$IMS_ROOT/src/Sql/IMS.sql" \
         U8="$IMS_ROOT/stubs/SqlServer/U8.sql" EAM="$IMS_ROOT/stubs/SqlServer/EAM.sql" > "$IMS_VAR/sqlserver.log" 2>&1 &
     IMS_PIDS="$IMS_PIDS $!"
-    python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$IMS_VAR/ftp" -u ims -P ims -w > "$IMS_VAR/ftp.log" 2>&1 &
+    /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$IMS_VAR/ftp" -u ims -P ims -w > "$IMS_VAR/ftp.log" 2>&1 &
     IMS_PIDS="$IMS_PIDS $!"
-    python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$IMS_VAR/mail.mbox" > "$IMS_VAR/smtp.log" 2>&1 &
+    /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$IMS_VAR/mail.mbox" > "$IMS_VAR/smtp.log" 2>&1 &
     IMS_PIDS="$IMS_PIDS $!"
     echo "$IMS_PIDS" > "$IMS_VAR/pids"
     for i in $(seq 1 120); do

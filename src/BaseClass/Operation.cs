@@ -217,6 +217,7 @@ namespace IMS.BaseClass
         {
             try
             {
+                dgvName.DataSource = null;
                 dgvName.DataSource = db.GetDataSet(strSql, strTBName).Tables[strTBName];
                 dgvName.ReadOnly = true;
                 for (int i = 0; i < iFrozen && i < dgvName.Columns.Count; i++)

@@ -557,7 +557,7 @@ INSERT INTO tb_S_UserGroupRight (UserGroupName,FormCode,toolSave,toolCancel,tool
 GO
 INSERT INTO tb_S_UserGroupRight (UserGroupName,FormCode,toolSave,toolCancel,toolAdd,toolAmend,toolDelete,toolCheck,toolCorrect,toolreflush,txtOK,toolExit,tsslHideTree,tsslDispTree) VALUES ('普通用户','D302',1,1,1,1,0,0,0,1,1,1,1,1)
 GO
-INSERT INTO tb_S_UserGroupRight (UserGroupName,FormCode,toolSave,toolCancel,toolAdd,toolAmend,toolDelete,toolCheck,toolCorrect,toolreflush,txtOK,toolExit,tsslHideTree,tsslDispTree) VALUES ('普通用户','M103',1,1,1,0,0,0,0,1,1,1,1,1)
+INSERT INTO tb_S_UserGroupRight (UserGroupName,FormCode,toolSave,toolCancel,toolAdd,toolAmend,toolDelete,toolCheck,toolCorrect,toolreflush,txtOK,toolExit,tsslHideTree,tsslDispTree) VALUES ('普通用户','M103',1,1,1,0,1,0,0,1,1,1,1,1)
 GO
 INSERT INTO tb_S_UserGroupRight (UserGroupName,FormCode,toolSave,toolCancel,toolAdd,toolAmend,toolDelete,toolCheck,toolCorrect,toolreflush,txtOK,toolExit,tsslHideTree,tsslDispTree) VALUES ('普通用户','M102',0,0,0,0,0,0,0,1,1,1,1,1)
 GO

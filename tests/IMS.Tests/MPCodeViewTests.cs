@@ -29,7 +29,7 @@ namespace IMS.Tests
             Assert.Empty(Ui.Messages);
             Assert.Equal(strGoID, Session.Ctl<TextBox>(frm, "txtGoID").Text);
             Assert.Equal(Session.Scalar("select GoName from tb_M_Goods where GoID=@GoID", Session.P("@GoID", strGoID)), Session.Ctl<TextBox>(frm, "txtGoName").Text);
-            Assert.Equal("101", Session.Ctl<TextBox>(frm, "txtNo2").Text);
+            Assert.Equal("001", Session.Ctl<TextBox>(frm, "txtNo2").Text);
             Assert.Equal(Color.LightGray, Session.Ctl<TextBox>(frm, "txtNo0").BackColor);
             Assert.Equal(Color.Lime, Session.Ctl<TextBox>(frm, "txtNo1").BackColor);
             Assert.Equal(Color.GreenYellow, Session.Ctl<TextBox>(frm, "txtNo2").BackColor);

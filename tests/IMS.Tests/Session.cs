@@ -19,9 +19,11 @@ namespace IMS.Tests
         {
             using (frmLogin frm = new frmLogin())
             {
+                frm.Show();
                 frm.txtUserName.Text = strUserName;
                 frm.txtUserPwd.Text = strUserPwd;
                 frm.btnOK.PerformClick();
+                Ui.Pump();
                 return frm.DialogResult == DialogResult.OK;
             }
         }

@@ -26,6 +26,7 @@ namespace IMS
             Controls.Add(menuStrip1);
             MainMenuStrip = menuStrip1;
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1280, 900);
             WindowState = FormWindowState.Maximized;
             Text = "IMS 物资管理系统 - " + ProClass.UserName;
             if (args.Length > 0)

@@ -31,6 +31,25 @@ namespace IMS.Tests
         }
 
         [Fact]
+        public void ToolbarFollowsTheRightsOfTheUsersGroup()
+        {
+            Assert.True(Session.Ctl<ToolStripItem>(Session.Open<IMS.MD.frmDMReceipt>("D302"), "toolDelete").Enabled);
+            try
+            {
+                Assert.True(Session.Login("user1", "123456"));
+                Form frm = Session.Open<IMS.MD.frmDMReceipt>("D302");
+                Assert.True(Session.Ctl<ToolStripItem>(frm, "toolAdd").Enabled);
+                Assert.False(Session.Ctl<ToolStripItem>(frm, "toolDelete").Enabled);
+                Assert.False(Session.Ctl<ToolStripItem>(frm, "toolCheck").Enabled);
+                Assert.False(Session.Ctl<ToolStripItem>(frm, "toolSave").Enabled);
+            }
+            finally
+            {
+                Session.Login("admin", "123456");
+            }
+        }
+
+        [Fact]
         public void CodeWithoutScreenSaysSo()
         {
             Session.Start();

@@ -29,7 +29,10 @@ start_services() {
 }
 
 stop_services() {
-    [ -f "$IMS_VAR/pids" ] && kill $(cat "$IMS_VAR/pids") 2>/dev/null
+    # 只停止本数据目录启动的进程（进程号可能已被别的进程重用）
+    for p in $(cat "$IMS_VAR/pids" 2>/dev/null); do
+        if [ -r /proc/$p/cmdline ] && tr '\0' ' ' < /proc/$p/cmdline | grep -q "$IMS_VAR"; then kill $p; fi
+    done
     rm -f "$IMS_VAR/pids"
     return 0
 }

@@ -102,7 +102,11 @@ namespace C1.Win.C1BarCode
             writer.Options = options;
             try
             {
-                picCode.Image = writer.Write(picCode.Text);
+                //复制一份：ZXing 画出的位图分辨率为 0，Mono 的 libgdiplus 画不出来
+                using (System.Drawing.Bitmap bmpCode = writer.Write(picCode.Text))
+                {
+                    picCode.Image = new System.Drawing.Bitmap(bmpCode);
+                }
             }
             catch (ArgumentException)
             {

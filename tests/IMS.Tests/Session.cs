@@ -30,9 +30,16 @@ namespace IMS.Tests
 
         public static frmMain Start(params string[] args)
         {
-            if (frmMdi != null && !frmMdi.IsDisposed && args.Length == 0)
+            if (frmMdi != null && !frmMdi.IsDisposed)
             {
-                return frmMdi;
+                if (args.Length == 0)
+                {
+                    return frmMdi;
+                }
+                //程序只有一个主窗体：带命令行参数重新启动前先关闭原主窗体
+                Ui.Reset(DialogResult.No, DialogResult.No, DialogResult.No);
+                frmMdi.Close();
+                Ui.Pump();
             }
             Ui.Reset();
             Login("admin", "123456");

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # 启动程序与测试所需的本机服务：SQL Server 替身(stubs/SqlServer)、FTP 服务器(pyftpdlib)、邮件服务器(aiosmtpd)。
 # 用法: source scripts/services.sh   (之后 stop_services 停止)
-# 数据目录 IMS_VAR(默认 /tmp/ims-run)：ftp/ 为 FTP 根目录(RePDF、MZPIC)，mail.mbox 为收到的邮件。
+# 数据目录 IMS_VAR(默认 /tmp/ims-run)：ftp/ 为 FTP 根目录(RePDF、MZPIC)，mail/ 为收到的邮件(Maildir)。
 IMS_ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)"
 export IMS_VAR="${IMS_VAR:-/tmp/ims-run}"
 IMS_PIDS=""
@@ -15,7 +15,7 @@ start_services() {
     IMS_PIDS="$IMS_PIDS $!"
     /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p 2121 -d "$IMS_VAR/ftp" -u ims -P ims -w > "$IMS_VAR/ftp.log" 2>&1 &
     IMS_PIDS="$IMS_PIDS $!"
-    /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$IMS_VAR/mail.mbox" > "$IMS_VAR/smtp.log" 2>&1 &
+    /usr/bin/python3 -m aiosmtpd -n -l 127.0.0.1:2525 -c aiosmtpd.handlers.Mailbox "$IMS_VAR/mail" > "$IMS_VAR/smtp.log" 2>&1 &
     IMS_PIDS="$IMS_PIDS $!"
     echo "$IMS_PIDS" > "$IMS_VAR/pids"
     for i in $(seq 1 120); do

@@ -140,7 +140,7 @@ namespace IMS.BaseClass
         /// <summary>
         /// 将本地文件上传到FTP服务器的指定目录，以编号命名，返回服务器上的文件名
         /// </summary>
-        public string FtpUpload(string strLocalFile, string strFolder, string strID)
+        private string FtpUpload(string strLocalFile, string strFolder, string strID)
         {
             string strFileName = strID + Path.GetExtension(strLocalFile);
             FtpWebRequest request = FtpRequest(FtpUri(strFolder, strFileName), WebRequestMethods.Ftp.UploadFile);
@@ -168,9 +168,11 @@ namespace IMS.BaseClass
             {
                 return;
             }
+            //同一编号有多个文件框(图片1-3)时，文件名再加上文件框名称中的序号
+            string strNo = System.Text.RegularExpressions.Regex.Match(txtName.Name, "[0-9]+").Value;
             try
             {
-                txtName.Text = FtpUpload(ofd.FileName, strFolder, strID);
+                txtName.Text = FtpUpload(ofd.FileName, strFolder, strNo == "" ? strID : strID + "_" + strNo);
                 MessageBox.Show("文件上传成功！", "软件提示");
             }
             catch (Exception ex)

@@ -10,6 +10,6 @@ namespace IMS.Tests
     {
         public static string Var = Environment.GetEnvironmentVariable("IMS_VAR") ?? "/tmp/ims-run";
         public static string Root = Path.Combine(Var, "ftp");
-        public static string MailBox = Path.Combine(Var, "mail.mbox");
+        public static string MailBox = Path.Combine(Var, "mail");   //aiosmtpd 的 Mailbox 写成 Maildir 目录
     }
 }

@@ -7,4 +7,8 @@ source scripts/services.sh
 start_services
 trap stop_services EXIT
 export MONO_IOMAP=all
-xvfb-run -a dotnet test tests/IMS.Tests/IMS.Tests.csproj
+xvfb-run -a dotnet test tests/IMS.Tests/IMS.Tests.csproj 2>&1 | tee "$IMS_VAR/test.log"
+rc=${PIPESTATUS[0]}
+# 汇总行：N passed, N failed
+sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+).*/\2 passed, \1 failed/p' "$IMS_VAR/test.log" | tail -1
+exit $rc

@@ -97,6 +97,7 @@ namespace IMS.BaseClass
                 else if (ctl is ComboBox)
                 {
                     ((ComboBox)ctl).SelectedIndex = -1;
+                    ((ComboBox)ctl).SelectedIndex = -1; //Mono下绑定数据源的下拉框第一次设为-1会回到第0项
                     ctl.Text = "";
                 }
                 else if (ctl is CheckBox)

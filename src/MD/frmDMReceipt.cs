@@ -916,6 +916,8 @@ namespace IMS.MD
 
         private void tabPage2_Enter(object sender, EventArgs e)
         {
+            //Mono下结束单元格编辑、焦点从编辑框回到表格时也引发Enter，此时不刷新，以免丢掉正在提交的金额
+            if (Environment.OSVersion.Platform == PlatformID.Unix && ActiveControl == dgvInfoEdit && dgvInfoEdit.CurrentCell != null) return;
             FreshSettleInfo();
         }
 

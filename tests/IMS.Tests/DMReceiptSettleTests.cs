@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using IMS.MD;
 using Xunit;
@@ -50,6 +51,20 @@ namespace IMS.Tests
         {
             Ui.Reset(answers);
             Session.Raise(Edit, "OnCellContentClick", new DataGridViewCellEventArgs(10, Row(strSeID)));
+        }
+
+        //像用户一样在第二页的发票金额单元格中键入金额，按回车或Tab提交
+        void Type(string strSeID, string strMoney, Keys key)
+        {
+            C<TabControl>("tabControl1").SelectedIndex = 1;
+            Ui.Pump();
+            Edit.Focus();
+            Edit.CurrentCell = Edit["发票不含税总金额", Row(strSeID)];
+            Edit.BeginEdit(true);
+            Ui.Pump();
+            Edit.EditingControl.Text = strMoney;
+            typeof(Control).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Edit.EditingControl, new object[] { key });
+            Ui.Pump();
         }
 
         DataRow Settle(string strSeID)
@@ -104,12 +119,13 @@ namespace IMS.Tests
         [Fact]
         public void SmallDifferenceCreatesCYAndOverTenIsRefused()
         {
-            Edit["发票不含税总金额", Row("ORG1TLJS202611002")].Value = 3700m;
+            Type("ORG1TLJS202611002", "3700", Keys.Return);
+            Assert.Equal(3700m, Edit["发票不含税总金额", Row("ORG1TLJS202611002")].Value);
             Tick("ORG1TLJS202611002");
             Assert.Contains("发票金额与结算金额差异太大", Ui.Messages.Single());
             Assert.Equal(false, Settle("ORG1TLJS202611002")["IsReCheck"]);
 
-            Edit["发票不含税总金额", Row("ORG1TLJS202611002")].Value = 3685m;
+            Type("ORG1TLJS202611002", "3685", Keys.Tab);
             Tick("ORG1TLJS202611002", DialogResult.Yes);
             Assert.Equal(3685m, Settle("ORG1TLJS202611002CY")["ReMoney_NT"]);
             Assert.Equal(-3680m, Settle("ORG1TLJS202611002CJ")["SeMoney_NT"]);

@@ -112,6 +112,7 @@ namespace IMS.Tests
         [Fact]
         public void AddProposesMonthAndCodeAndSaves()
         {
+            Select("FP202611000001");   //先单击一张供应商不是列表第一项的发票
             Ui.Reset();
             Session.Click(frm, "toolAdd");
             string strMonth = DateTime.Today.ToString("yyyyMM");

@@ -208,7 +208,16 @@ namespace IMS.BaseClass
             }
             try
             {
-                System.Diagnostics.Process.Start(FtpDownload(strFolder, txtName.Text));
+                string strLocalFile = FtpDownload(strFolder, txtName.Text);
+                //Mono的Process.Start不能直接打开非可执行的文档，交给xdg-open用系统的查看程序打开
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    System.Diagnostics.Process.Start("xdg-open", "\"" + strLocalFile + "\"");
+                }
+                else
+                {
+                    System.Diagnostics.Process.Start(strLocalFile);
+                }
             }
             catch (Exception ex)
             {

@@ -173,6 +173,7 @@ namespace IMS.MD
             // 
             this.txtKeyWord.Name = "txtKeyWord";
             this.txtKeyWord.Size = new System.Drawing.Size(130, 25);
+            this.txtKeyWord.TextBox.MinimumSize = new System.Drawing.Size(this.txtKeyWord.Width, 0); //Mono下工具栏文本框只有1像素宽，以最小宽度保持设计宽度
             this.txtKeyWord.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtKeyWord_KeyUp);
             // 
             // toolStrip1

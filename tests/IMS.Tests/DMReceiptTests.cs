@@ -101,6 +101,7 @@ namespace IMS.Tests
             C<ToolStripTextBox>("txtKeyWord").Text = "2026-12-08";
             Session.Raise(C<ToolStripTextBox>("txtKeyWord"), "OnKeyUp", new KeyEventArgs(Keys.Return));
             Assert.Equal(new[] { "FP202612000001" }, Listed());
+            Assert.Equal(130, C<ToolStripTextBox>("txtKeyWord").TextBox.Width);   //关键字框按设计宽度显示
 
             Select("FP202611000001");
             Assert.Equal("FP202611000001", C<TextBox>("txtReID").Text);
@@ -253,6 +254,7 @@ namespace IMS.Tests
             Session.Click(frm, "toolSave");
             Assert.Equal(strReID + ".pdf", Receipt(strReID)["RePDF"]);
             Session.Click(frm, "btnViewRePDF");
+            Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("文件查看失败"));
             Assert.Equal("%PDF-1.4 发票", File.ReadAllText(Path.Combine(Path.GetTempPath(), strReID + ".pdf")));
 
             //删除发票时同时删除服务器上的扫描件

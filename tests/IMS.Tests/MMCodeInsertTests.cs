@@ -217,6 +217,7 @@ namespace IMS.Tests
             C<ToolStripTextBox>("txtKeyWord").Text = "轴 承";
             Session.Raise(C<ToolStripTextBox>("txtKeyWord"), "OnKeyUp", new KeyEventArgs(Keys.Return));
             Assert.Equal("轴承", C<ToolStripTextBox>("txtKeyWord").Text);
+            Assert.Equal(100, C<ToolStripTextBox>("txtKeyWord").TextBox.Width);   //关键字框按设计宽度显示
             Assert.True(RowOf(dgv, "GoID", "R020100100101") >= 0);
             Assert.All(dgv.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow), r => Assert.Contains("轴承", r.Cells["PartName"].Value.ToString()));
 

@@ -2826,6 +2826,7 @@ namespace IMS.MM
                     DispCodeRule();
                     DispGoodsInfo();
                     DispU8Info();
+                    DispEAMInfo();
                 }
             }
             catch (Exception ex)
@@ -2910,7 +2911,7 @@ namespace IMS.MM
             txtNo1.Text = dsPart.Tables[0].Rows[0]["SubClassCode"].ToString();
             cmbPartName.Text = dsPart.Tables[0].Rows[0]["PartName"].ToString();
             txtNo2.Text = dsPart.Tables[0].Rows[0]["PartNo"].ToString();
-            cmbSTID.Text = dsPart.Tables[0].Rows[0]["StID"].ToString();
+            cmbSTID.SelectedValue = dsPart.Tables[0].Rows[0]["StID"].ToString();
             txtPoCode.Text = dsPart.Tables[0].Rows[0]["PoCode"].ToString();
             cmbSpecs01.Text = dsPart.Tables[0].Rows[0]["Specs1"].ToString();
             txtNo3.Text = dsPart.Tables[0].Rows[0]["Specs1No"].ToString();
@@ -2949,7 +2950,7 @@ namespace IMS.MM
             txtGoBarCode.Text = dsPart.Tables[0].Rows[0]["GoBarCode"].ToString();
             txtDrawID.Text = dsPart.Tables[0].Rows[0]["DrawID"].ToString();
             txtGoGuestCode.Text = dsPart.Tables[0].Rows[0]["GoGuestCode"].ToString();
-            cmbGoAttribute.Text = dsPart.Tables[0].Rows[0]["GoAttribute"].ToString();
+            cmbGoAttribute.SelectedValue = dsPart.Tables[0].Rows[0]["GoAttribute"].ToString();
             cmbClassABC.Text = dsPart.Tables[0].Rows[0]["ClassABC"].ToString();
             chbIsMaterial.Checked = Convert.ToBoolean(dsPart.Tables[0].Rows[0]["IsMaterial"]);
             chbIsSparePart.Checked = Convert.ToBoolean(dsPart.Tables[0].Rows[0]["IsSparePart"]);
@@ -3101,6 +3102,7 @@ namespace IMS.MM
         {
             DispGoodsInfo();
             DispU8Info();
+            DispEAMInfo();
         }
         //重置Label为备注值
         private void ResetLabValue()

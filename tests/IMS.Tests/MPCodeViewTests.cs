@@ -41,6 +41,18 @@ namespace IMS.Tests
             Assert.NotNull(barCode.Image);
             Assert.Equal(strGoID, qrCode.Text);
             Assert.NotNull(qrCode.Image);
+            //仓库与EAM中的记录
+            Assert.Equal("原材料库", Session.Ctl<ComboBox>(frm, "cmbSTID").Text);
+            Assert.Equal(strGoID, Session.Ctl<TextBox>(frm, "txtEAMPartCode").Text);
+            Assert.Equal("圆钢 Φ20/Q235", Session.Ctl<TextBox>(frm, "txtEAMPartDesc").Text);
+            Assert.Equal(1200.5m, decimal.Parse(Session.Ctl<TextBox>(frm, "txtEAMPartStore").Text));
+            Assert.Equal("千克", Session.Ctl<ComboBox>(frm, "cmbEAMUnit").Text);
+            Assert.True(Session.Ctl<CheckBox>(frm, "chbEAMIsUse").Checked);
+
+            //备件库的物资，EAM中没有记录
+            frm = Open("R020100100101");
+            Assert.Equal("备件库", Session.Ctl<ComboBox>(frm, "cmbSTID").Text);
+            Assert.Equal("", Session.Ctl<TextBox>(frm, "txtEAMPartCode").Text);
         }
 
         [Fact]
@@ -57,7 +69,7 @@ namespace IMS.Tests
         {
             frmMPCodeViewQY frm = Open(strGoID);
             string strName = Session.Scalar("select GoName from tb_M_Goods where GoID=@GoID", Session.P("@GoID", strGoID)).ToString();
-            Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path=@Pic where GoID=@GoID", Session.P("@GoName", strName + "(改)"), Session.P("@Pic", strGoID + "_2.png"), Session.P("@GoID", strGoID));
+            Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path=@Pic,GoAttribute='02' where GoID=@GoID", Session.P("@GoName", strName + "(改)"), Session.P("@Pic", strGoID + "_2.png"), Session.P("@GoID", strGoID));
             using (Bitmap bmp = new Bitmap(40, 30))
             {
                 bmp.Save(Path.Combine(Ftp.Root, "MZPIC", strGoID + "_2.png"), ImageFormat.Png);
@@ -66,12 +78,13 @@ namespace IMS.Tests
             {
                 Session.Click(frm, "btnFresh");
                 Assert.Equal(strName + "(改)", Session.Ctl<TextBox>(frm, "txtGoName").Text);
+                Assert.Equal("自制件", Session.Ctl<ComboBox>(frm, "cmbGoAttribute").Text);
                 Session.Click(frm, "btnViewPIC2");
                 Assert.Equal(new Size(40, 30), Session.Ctl<PictureBox>(frm, "pictureBox1").Image.Size);
             }
             finally
             {
-                Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path='' where GoID=@GoID", Session.P("@GoName", strName), Session.P("@GoID", strGoID));
+                Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path='',GoAttribute='01' where GoID=@GoID", Session.P("@GoName", strName), Session.P("@GoID", strGoID));
             }
             Ui.Reset();
             Session.Click(frm, "btnUpdate");

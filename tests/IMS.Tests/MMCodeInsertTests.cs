@@ -123,6 +123,14 @@ namespace IMS.Tests
             Session.Raise(dgv, "OnCellMouseClick", new DataGridViewCellMouseEventArgs(0, iRow, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
         }
 
+        //选中一条申请，撤消并在确认框中回答“是”
+        static void CancelRequest(Form f, string strReqID)
+        {
+            Pick(f, strReqID);
+            Ui.Reset(DialogResult.Yes);
+            Session.Click(f, "btnCancelReq");
+        }
+
         static string Request(Form f, string strName)
         {
             Fill(f, "0202", strName, "", "");
@@ -470,13 +478,9 @@ namespace IMS.Tests
             string strOwnReq = Request(frmUser, "本人申请件" + Stamp);
             string strOtherReq = Request(frmUser, "他人申请件" + Stamp);
 
-            Pick(frmUser, strAdminReq);
-            Ui.Reset(DialogResult.Yes);
-            Session.Click(frmUser, "btnCancelReq");
+            CancelRequest(frmUser, strAdminReq);
             Assert.Contains("你无权删除本编码申请记录，只有创建者本人或审核人才能删除！", Ui.Messages);
-            Pick(frmUser, strOwnReq);
-            Ui.Reset(DialogResult.Yes);
-            Session.Click(frmUser, "btnCancelReq");
+            CancelRequest(frmUser, strOwnReq);
             Assert.Contains("成功删除本编码申请记录！", Ui.Messages);
 
             //审核人撤消他人的申请；只能在申请页撤消
@@ -484,9 +488,7 @@ namespace IMS.Tests
             Ui.Reset();
             Session.Click(frm, "btnCancelReq");
             Assert.Contains("本功能只能撤销已提交的物资编码申请，不能用于删除已经提交的物资编码！请切换到【待处理的物资编码申请】标签页再选中记录！", Ui.Messages);
-            Pick(frm, strOtherReq);
-            Ui.Reset(DialogResult.Yes);
-            Session.Click(frm, "btnCancelReq");
+            CancelRequest(frm, strOtherReq);
             Assert.Contains("成功删除本编码申请记录！", Ui.Messages);
             Assert.Equal(new[] { strAdminReq }, Session.Query("select ID from tb_M_ReqGoods where ID in (@A,@B,@C)", Session.P("@A", strAdminReq), Session.P("@B", strOwnReq), Session.P("@C", strOtherReq))
                 .Rows.Cast<DataRow>().Select(r => r[0].ToString()));

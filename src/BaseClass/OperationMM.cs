@@ -31,7 +31,7 @@ namespace IMS.BaseClass
             stringFTPPath = stringFTPPath.Replace("”", "");
             stringFTPPath = stringFTPPath.Replace("，", ",");
             stringFTPPath = stringFTPPath.Replace("。", ".");
-            stringFTPPath = stringFTPPath.Replace("\"", "/");
+            stringFTPPath = stringFTPPath.Replace("\\", "/");
             stringFTPPath = stringFTPPath.Replace("：", ":");
             stringFTPPath = stringFTPPath.Replace("（", "(");
             stringFTPPath = stringFTPPath.Replace("）", ")");
@@ -101,7 +101,7 @@ namespace IMS.BaseClass
         {
             dgvName.Visible = false;
             dgvName.DataSource = P_dsPart.DefaultView;
-            DataTable dt = GetDataGridViewList(strTableName).Tables[strTableName];
+            DataTable dt = GetDataGridViewList(strTableName).Tables["tb_M_DgvList"];
             string strFieldName;
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -176,6 +176,10 @@ namespace IMS.BaseClass
                 strFieldDesc = dt.Rows[i]["FieldDesc"].ToString();
                 strFieldType = dt.Rows[i]["FieldType"].ToString().ToLower();
                 strWidth = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
+                if (dgvName.Cols[strFieldName] == null)
+                {
+                    continue;
+                }
                 dgvName.Cols[strFieldName].Caption = strFieldDesc;
                 dgvName.Cols[strFieldName].Width = strWidth;
                 dgvName.Cols[strFieldName].Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
@@ -262,11 +266,13 @@ namespace IMS.BaseClass
         }
         public DataSet GetDataSetPart(string findTitle, string findContent)
         {
-            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like '%" + findContent + "%' ", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@Content", SqlDbType.NVarChar, 255, "%" + findContent + "%") };
+            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like @Content ", parms, "tb_M_Goods");
         }
         public DataSet GetDataSetPartByDate(string findTitle, string dt1, string dt2)
         {
-            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " between '" + dt1 + "' and  '" + dt2 + "'", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@dt1", SqlDbType.NVarChar, 50, dt1), db.MakeInParam("@dt2", SqlDbType.NVarChar, 50, dt2) };
+            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " between @dt1 and  @dt2", parms, "tb_M_Goods");
         }
 
         public DataSet GetDataSetPart_ByWhere(string strWhere)
@@ -276,17 +282,20 @@ namespace IMS.BaseClass
 
         public DataSet GetDataSetPart(string findTitle, string findContent, bool IsUse)
         {
-            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like '%" + findContent + "%' and IsUse='" + IsUse + "'  ", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@Content", SqlDbType.NVarChar, 255, "%" + findContent + "%") };
+            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like @Content and IsUse='" + IsUse + "'  ", parms, "tb_M_Goods");
         }
 
         public DataSet GetDataSetPartForBOM(string findTitle, string findContent, bool IsUse)
         {
-            return db.GetDataSet("select ID as [序号],SubClassCode as [分类],GoID as [物资编码],GoName as [物资描述],PartName as [物资名称],PartSpecs as [规格型号],UnitName as [计量单位],IsUse as [是否在用],StID as [仓库代码],PoCode as [货位代码],Remark as [备注],Position as [货位名称],UnitGroupCode as [计量单位组编码],UnitCode as [计量单位编码],U8Code as [物资代码]   from tb_M_Goods where " + findTitle + " like '%" + findContent + "%' and IsUse='" + IsUse + "'  Order by GoID  ", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@Content", SqlDbType.NVarChar, 255, "%" + findContent + "%") };
+            return db.GetDataSet("select ID as [序号],SubClassCode as [分类],GoID as [物资编码],GoName as [物资描述],PartName as [物资名称],PartSpecs as [规格型号],UnitName as [计量单位],IsUse as [是否在用],StID as [仓库代码],PoCode as [货位代码],Remark as [备注],Position as [货位名称],UnitGroupCode as [计量单位组编码],UnitCode as [计量单位编码],U8Code as [物资代码]   from tb_M_Goods where " + findTitle + " like @Content and IsUse='" + IsUse + "'  Order by GoID  ", parms, "tb_M_Goods");
         }
 
         public DataSet GetDataSetPartbyCheck(string findTitle, string findContent, bool IsCheck)
         {
-            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like '%" + findContent + "%' and IsCheck='" + IsCheck + "'  ", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@Content", SqlDbType.NVarChar, 255, "%" + findContent + "%") };
+            return db.GetDataSet("select * from view_M_Goods where " + findTitle + " like @Content and IsCheck='" + IsCheck + "'  ", parms, "tb_M_Goods");
         }
 
         public DataSet GetDataSetBasePart_byClass(string ClassCode)
@@ -681,7 +690,7 @@ namespace IMS.BaseClass
                                            db.MakeInParam("@Requester",SqlDbType.NVarChar,10,part.Requester),
                                            db.MakeInParam("@RequestTime",SqlDbType.DateTime,8,part.RequestTime)
             };
-            string strSql = @"INSERT INTO tb_M_ReqGoods (GoID,GoName,PartDescNo,UnitGroupCode,UnitCode,UnitName,SubClassCode,PartName,PartSpecs,PartNo,PartSpecsNo,Specs1,Specs1No,Specs2,Specs2No,Specs3,Specs3No,Specs4,Specs4No,Specs5,Specs5No,Specs6,Specs6No,Specs7,Specs7No,Specs8,Specs8No,Specs9,Specs9No,Specs10,Specs10No,U8Code,StID,PoCode,Position,TaxRate,ImpTaxRate,ExpTaxRate,Remark,Pic1Path,Pic2Path,Pic3Path,IsUse,IsYCL,Requester,RequestTime,GoGuestCode,GoAttribute,ClassABC,IsMaterial ,IsSparePart,IsAsset,IsService,IsComsume,IsSale,IsExpSale,IsPurchase,IsSelf,IsSubcontract,IsMPS,IsROP,IsBOMParent,IsBOMChild,IsPTO,IsATO,IsKeyMater,IsCheckItem,IsModel,IsVirtual,IsROSH,QTY,QTYSafe,QTYLow,QTYHigh,PriceCost,PriceCostHight,PriceSale,PriceSaleLow,StockAccID,CostAccID,SaleAccID,Define1,Define2,Define3,Define4,Define5)  VALUES (@GoID,@GoName,@PartDescNo,@UnitGroupCode,@UnitCode,@UnitName,@SubClassCode,@PartName,@PartSpecs,@PartNo,@PartSpecsNo,@Specs1,@Specs1No,@Specs2,@Specs2No,@Specs3,@Specs3No,@Specs4,@Specs4No,@Specs5,@Specs5No,@Specs6,@Specs6No,@Specs7,@Specs7No,@Specs8,@Specs8No,@Specs9,@Specs9No,@Specs10,@Specs10No,@U8Code,@StID,@PoCode,@Position,@TaxRate,@ImpTaxRate,@ExpTaxRate,@Remark,@Pic1Path,@Pic2Path,@Pic3Path,@IsUse,@IsYCL,@Requester,@RequestTime,@GoGuestCode,@GoAttribute,@ClassABC,@IsMaterial ,@IsSparePart,@IsAsset,@IsService,@IsComsume,@IsSale,@IsExpSale,@IsPurchase,@IsSelf,@IsSubcontract,@IsMPS,@IsROP,@IsBOMParent,@IsBOMChild,@IsPTO,@IsATO,@IsKeyMater,@IsCheckItem,@IsModel,@IsVirtual,@IsROSH,@QTY,@QTYSafe,@QTYLow,@QTYHigh,@PriceCost,@PriceCostHight,@PriceSale,@PriceSaleLow,@StockAccID,@CostAccID,@SaleAccID,@Define1,@Define2,@Define3,@Define4,@Define5)";
+            string strSql = @"INSERT INTO tb_M_ReqGoods (GoID,GoName,PartDescNo,UnitGroupCode,UnitCode,UnitName,SubClassCode,PartName,PartSpecs,PartNo,PartSpecsNo,Specs1,Specs1No,Specs2,Specs2No,Specs3,Specs3No,Specs4,Specs4No,Specs5,Specs5No,Specs6,Specs6No,Specs7,Specs7No,Specs8,Specs8No,Specs9,Specs9No,Specs10,Specs10No,U8Code,StID,PoCode,Position,TaxRate,ImpTaxRate,ExpTaxRate,Remark,Pic1Path,Pic2Path,Pic3Path,IsUse,IsYCL,Requester,RequestTime,GoFullName,GoComName,SpecsMix,SpecsMixNo,GoHelpCode,GoBarCode,DrawID,GoGuestCode,GoAttribute,ClassABC,IsMaterial ,IsSparePart,IsAsset,IsService,IsComsume,IsSale,IsExpSale,IsPurchase,IsSelf,IsSubcontract,IsMPS,IsROP,IsBOMParent,IsBOMChild,IsPTO,IsATO,IsKeyMater,IsCheckItem,IsModel,IsVirtual,IsROSH,QTY,QTYSafe,QTYLow,QTYHigh,PriceCost,PriceCostHight,PriceSale,PriceSaleLow,StockAccID,CostAccID,SaleAccID,Define1,Define2,Define3,Define4,Define5)  VALUES (@GoID,@GoName,@PartDescNo,@UnitGroupCode,@UnitCode,@UnitName,@SubClassCode,@PartName,@PartSpecs,@PartNo,@PartSpecsNo,@Specs1,@Specs1No,@Specs2,@Specs2No,@Specs3,@Specs3No,@Specs4,@Specs4No,@Specs5,@Specs5No,@Specs6,@Specs6No,@Specs7,@Specs7No,@Specs8,@Specs8No,@Specs9,@Specs9No,@Specs10,@Specs10No,@U8Code,@StID,@PoCode,@Position,@TaxRate,@ImpTaxRate,@ExpTaxRate,@Remark,@Pic1Path,@Pic2Path,@Pic3Path,@IsUse,@IsYCL,@Requester,@RequestTime,@GoFullName,@GoComName,@SpecsMix,@SpecsMixNo,@GoHelpCode,@GoBarCode,@DrawID,@GoGuestCode,@GoAttribute,@ClassABC,@IsMaterial ,@IsSparePart,@IsAsset,@IsService,@IsComsume,@IsSale,@IsExpSale,@IsPurchase,@IsSelf,@IsSubcontract,@IsMPS,@IsROP,@IsBOMParent,@IsBOMChild,@IsPTO,@IsATO,@IsKeyMater,@IsCheckItem,@IsModel,@IsVirtual,@IsROSH,@QTY,@QTYSafe,@QTYLow,@QTYHigh,@PriceCost,@PriceCostHight,@PriceSale,@PriceSaleLow,@StockAccID,@CostAccID,@SaleAccID,@Define1,@Define2,@Define3,@Define4,@Define5)";
             return db.RunProc(strSql, parms);
         }
 
@@ -919,7 +928,8 @@ namespace IMS.BaseClass
                                            db.MakeInParam("@Define4",SqlDbType.NVarChar,100,part.Define4),
                                            db.MakeInParam("@Define5",SqlDbType.NVarChar,100,part.Define5),
                                            db.MakeInParam("@Editer",SqlDbType.NVarChar,10,part.Editer),
-                                           db.MakeInParam("@EditTime",SqlDbType.DateTime,8,part.EditTime)
+                                           db.MakeInParam("@EditTime",SqlDbType.DateTime,8,part.EditTime),
+                                           db.MakeInParam("@AuditRem",SqlDbType.NVarChar,255,part.AuditRem)
             };
 
             return db.RunProc("Update tb_M_Goods Set GoName=@GoName,PartDescNo=@PartDescNo,UnitGroupCode=@UnitGroupCode,UnitCode=@UnitCode,UnitName=@UnitName,SubClassCode=@SubClassCode,PartName=@PartName,PartSpecs=@PartSpecs,PartNo=@PartNo,PartSpecsNo=@PartSpecsNo,Specs1=@Specs1,Specs1No=@Specs1No,Specs2=@Specs2,Specs2No=@Specs2No,Specs3=@Specs3,Specs3No=@Specs3No,Specs4=@Specs4,Specs4No=@Specs4No,Specs5=@Specs5,Specs5No=@Specs5No,Specs6=@Specs6,Specs6No=@Specs6No,Specs7=@Specs7,Specs7No=@Specs7No,Specs8=@Specs8,Specs8No=@Specs8No,Specs9=@Specs9,Specs9No=@Specs9No,Specs10=@Specs10,Specs10No=@Specs10No,U8Code=@U8Code,StID=@StID,PoCode=@PoCode,Position=@Position,TaxRate=@TaxRate,ImpTaxRate=@ImpTaxRate,ExpTaxRate=@ExpTaxRate,Remark=@Remark,Pic1Path=@Pic1Path,Pic2Path=@Pic2Path,Pic3Path=@Pic3Path,IsUse=@IsUse,IsYCL=@IsYCL,Editer=@Editer,EditTime=@EditTime,GoFullName=@GoFullName,GoComName=@GoComName,SpecsMix=@SpecsMix,SpecsMixNo=@SpecsMixNo,GoHelpCode=@GoHelpCode,GoBarCode=@GoBarCode,DrawID=@DrawID,GoGuestCode=@GoGuestCode,GoAttribute=@GoAttribute,ClassABC=@ClassABC,IsMaterial =@IsMaterial ,IsSparePart=@IsSparePart,IsAsset=@IsAsset,IsService=@IsService,IsComsume=@IsComsume,IsSale=@IsSale,IsExpSale=@IsExpSale,IsPurchase=@IsPurchase,IsSelf=@IsSelf,IsSubcontract=@IsSubcontract,IsMPS=@IsMPS,IsROP=@IsROP,IsBOMParent=@IsBOMParent,IsBOMChild=@IsBOMChild,IsPTO=@IsPTO,IsATO=@IsATO,IsKeyMater=@IsKeyMater,IsCheckItem=@IsCheckItem,IsModel=@IsModel,IsVirtual=@IsVirtual,IsROSH=@IsROSH,QTY=@QTY,QTYSafe=@QTYSafe,QTYLow=@QTYLow,QTYHigh=@QTYHigh,PriceCost=@PriceCost,PriceCostHight=@PriceCostHight,PriceSale=@PriceSale,PriceSaleLow=@PriceSaleLow,StockAccID=@StockAccID,CostAccID=@CostAccID,SaleAccID=@SaleAccID,Define1=@Define1,Define2=@Define2,Define3=@Define3,Define4=@Define4,Define5=@Define5,AuditRem=@AuditRem where GoID=@GoID", parms);
@@ -1073,12 +1083,14 @@ namespace IMS.BaseClass
 
         public DataSet GetDataSetBasePartCode(string GoID)
         {
-            return db.GetDataSet("select * from tb_M_Goods where GoID='" + GoID + "'", "tb_M_Goods");
+            SqlParameter[] parms = { db.MakeInParam("@GoID", SqlDbType.NVarChar, 50, GoID) };
+            return db.GetDataSet("select * from tb_M_Goods where GoID=@GoID", parms, "tb_M_Goods");
         }
 
         public int CheckUniquePartCode(string GoID)
         {
-            return db.RunProcExecScalarToInt("select count(1) from tb_M_Goods where GoID='" + GoID + "'");
+            SqlParameter[] parms = { db.MakeInParam("@GoID", SqlDbType.NVarChar, 50, GoID) };
+            return db.RunProcExecScalarToInt("select count(1) from tb_M_Goods where GoID=@GoID", parms);
         }
 
         public DataSet GetDataSetReqPartInfo()
@@ -1345,11 +1357,12 @@ namespace IMS.BaseClass
                 con.Open();
                 sqlCmd = new SqlCommand(strSql, con);
                 sqlCmd.Parameters.AddWithValue("@cInvCode", strCID);
-                sdr = sqlCmd.ExecuteReader();    
+                sdr = sqlCmd.ExecuteReader(CommandBehavior.CloseConnection);    
             }
             catch (Exception)
             {
-
+                con.Close();
+                throw;
             }
             return sdr;
         }
@@ -1379,6 +1392,7 @@ namespace IMS.BaseClass
                 con.Close();
                 con.Dispose();
                 con = null;
+                throw;
             }
 
             return sdr;
@@ -1436,7 +1450,7 @@ namespace IMS.BaseClass
                                            db.MakeInParam("@IsUse",SqlDbType.Bit,1,part.IsUse),
                                            db.MakeInParam("@IsKeyMater",SqlDbType.Bit,1,part.IsKeyMater),                      
                                            db.MakeInParam("@IsVirtual",SqlDbType.Bit,1,part.IsVirtual),
-                                           db.MakeInParam("@Recorder",SqlDbType.NVarChar,10,part.RequestTime),
+                                           db.MakeInParam("@Recorder",SqlDbType.NVarChar,10,part.Recorder),
                                            db.MakeInParam("@BomID",SqlDbType.NVarChar,255,strBomID)
             };
             string strSql = "INSERT INTO tb_M_BOMDetail(BomID,GoID,GoName,U8Code,SubClassCode,UnitCode,UnitName,IsKeyMater,IsVirtual,Remark,Recorder)  VALUES (" +

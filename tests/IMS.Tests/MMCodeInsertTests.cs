@@ -293,6 +293,7 @@ namespace IMS.Tests
         public void M6_RequestIsListedPickedNoticedByMailAndClosedBySubmit()
         {
             string strName = "M6申请件" + Stamp;
+            C<TextBox>("txtDrawID").Text = "DWG-M6";
             string strReqID = Request(frm, strName);
             Assert.Contains("物资编码申请成功！", Ui.Messages);
             DataRow dr = Session.Query("select * from tb_M_ReqGoods where ID=@ID", Session.P("@ID", strReqID)).Rows[0];
@@ -309,6 +310,7 @@ namespace IMS.Tests
             Assert.Equal(strName, Text("cmbPartName"));
             Assert.Equal("个", Text("cmbUnit"));
             Assert.Equal("admin", Text("txtRequester"));
+            Assert.Equal("DWG-M6", Text("txtDrawID"));
 
             string[] strOldMails = Mails();
             Ui.Reset();

@@ -253,8 +253,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' ORDER BY GoID DESC";
-                sSql3 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs2='" + qSpecs02 + "' ORDER BY Specs2 DESC";
-                sSql4 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs2 DESC";
+                sSql3 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs2='" + qSpecs02 + "' ORDER BY Specs2No DESC";
+                sSql4 = "select Specs2No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs2No DESC";
                 sNo4 = operMM.GetFinalNo(CodePostfix, 4, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo4.Text = sNo4;
                 if (cmbSpecs03.DropDownStyle == ComboBoxStyle.DropDownList)
@@ -270,8 +270,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "'  ORDER BY GoID DESC";
-                sSql3 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs3='" + qSpecs03 + "' ORDER BY Specs3 DESC";
-                sSql4 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs3 DESC";
+                sSql3 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs3='" + qSpecs03 + "' ORDER BY Specs3No DESC";
+                sSql4 = "select Specs3No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs3No DESC";
                 sNo5 = operMM.GetFinalNo(CodePostfix, 5, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo5.Text = sNo5;
 
@@ -288,8 +288,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "'  ORDER BY GoID DESC";
-                sSql3 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs4='" + qSpecs04 + "' ORDER BY Specs4 DESC";
-                sSql4 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs4 DESC";
+                sSql3 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs4='" + qSpecs04 + "' ORDER BY Specs4No DESC";
+                sSql4 = "select Specs4No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs4No DESC";
                 sNo6 = operMM.GetFinalNo(CodePostfix, 6, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo6.Text = sNo6;
 
@@ -307,8 +307,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' and Specs5='" + qSpecs05 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "'  ORDER BY GoID DESC";
-                sSql3 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs5='" + qSpecs05 + "' ORDER BY Specs5 DESC";
-                sSql4 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs5 DESC";
+                sSql3 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs5='" + qSpecs05 + "' ORDER BY Specs5No DESC";
+                sSql4 = "select Specs5No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs5No DESC";
                 sNo7 = operMM.GetFinalNo(CodePostfix, 7, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo7.Text = sNo7;
 
@@ -328,8 +328,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' and Specs5='" + qSpecs05 + "' and Specs6='" + qSpecs06 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' and Specs5='" + qSpecs05 + "' ORDER BY GoID DESC";
-                sSql3 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs6='" + qSpecs06 + "' ORDER BY Specs6 DESC";
-                sSql4 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs6 DESC";
+                sSql3 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs6='" + qSpecs06 + "' ORDER BY Specs6No DESC";
+                sSql4 = "select Specs6No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs6No DESC";
                 sNo8 = operMM.GetFinalNo(CodePostfix, 8, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo8.Text = sNo8;
 
@@ -348,8 +348,8 @@ namespace IMS.MM
                 }
                 sSql1 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' and Specs5='" + qSpecs05 + "' and Specs6='" + qSpecs06 + "' and Specs7='" + qSpecs07 + "' ORDER BY GoID DESC";
                 sSql2 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs1='" + qSpecs01 + "' and Specs2='" + qSpecs02 + "' and Specs3='" + qSpecs03 + "' and Specs4='" + qSpecs04 + "' and Specs5='" + qSpecs05 + "' and Specs6='" + qSpecs06 + "' ORDER BY GoID DESC";
-                sSql3 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs7='" + qSpecs07 + "' ORDER BY Specs7 DESC";
-                sSql4 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs7 DESC";
+                sSql3 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' and Specs7='" + qSpecs07 + "' ORDER BY Specs7No DESC";
+                sSql4 = "select Specs7No from tb_M_Goods where SubClassCode='" + qSubClassCode + "' and PartName='" + qPartName + "' ORDER BY Specs7No DESC";
                 sNo9 = operMM.GetFinalNo(CodePostfix, 9, CodePostfix_cmbString, sSql1, sSql2, sSql3, sSql4);
                 txtNo9.Text = sNo9;
 

@@ -512,8 +512,8 @@ namespace IMS.MM
 
         private void toolCorrect_EnabledChanged(object sender, EventArgs e)
         {
-            btnInsertU8.Enabled = toolCheck.Enabled;
-            btnInsertEAM.Enabled = toolCheck.Enabled;
+            btnInsertU8.Enabled = toolCorrect.Enabled;
+            btnInsertEAM.Enabled = toolCorrect.Enabled;
         }
 
         private void toolAmend_EnabledChanged(object sender, EventArgs e)

@@ -106,6 +106,7 @@ namespace IMS.MM
             txtNo8.Text = "";
             txtNo9.Text = "";
             txtNo10.Text = "";
+            txtNo11.Text = "";
             txtNo12.Text = "";
             txtNo13.Text = "";
             txtNo14.Text = "";
@@ -340,6 +341,7 @@ namespace IMS.MM
                         else//已找的物资编码重复
                         {
                             MessageBox.Show("此物资已存在,请勿重复编码!");
+                            return;
                         }
                     }
                 }
@@ -689,7 +691,7 @@ namespace IMS.MM
                 strInsert = "INSERT INTO Inventory (cInvCode,cInvName,cInvStd,cGroupCode,cComUnitCode,cInvAddCode,cInvCCode," +
                    "iTaxRate,dSDate,cDefWareHouse,bSale,bPurchase,bSelf,bComsume,bProducing,bService,bAccessary)" +
                    " VALUES('" + EscapeSqlLiteral(txtGoID.Text) + "','" + EscapeSqlLiteral(cmbPartName.Text) + "','" + EscapeSqlLiteral(txtPartSpecs.Text) + "','" + EscapeSqlLiteral(txtUnitGroupCode.Text) +
-                   "','" + EscapeSqlLiteral(txtUnitCode.Text) + "','" + EscapeSqlLiteral(txtU8Code.Text) + "','" + EscapeSqlLiteral(cmbSubClassName.SelectedValue.ToString()) +
+                   "','" + EscapeSqlLiteral(txtUnitCode.Text) + "','" + EscapeSqlLiteral(txtU8Code.Text) + "','" + EscapeSqlLiteral(Convert.ToString(cmbSubClassName.SelectedValue)) +
                    "','" + EscapeSqlLiteral(txtTaxRate.Text) + "','" + System.DateTime.Today + "','" + EscapeSqlLiteral(Convert.ToString(cmbSTID.SelectedValue)) +
                    "',0,1,1,1,0,0,0)";
                 sql.Add(strInsert);
@@ -708,7 +710,7 @@ namespace IMS.MM
                         "iTaxRate,dSDate,cDefWareHouse,bSale,bPurchase,bSelf,bComsume,bProducing,bService,bAccessary," +
                         "cShopUnit,iImpTaxRate,bInTotalCost,bExpSale, iInvAdvance,fOutExcess,fInExcess)" +
                         " VALUES('" + EscapeSqlLiteral(txtGoID.Text) + "','" + EscapeSqlLiteral(cmbPartName.Text) + "','" + EscapeSqlLiteral(txtPartSpecs.Text) + "','" + EscapeSqlLiteral(txtUnitGroupCode.Text) +
-                        "','" + EscapeSqlLiteral(txtUnitCode.Text) + "','" + EscapeSqlLiteral(txtU8Code.Text) + "','" + EscapeSqlLiteral(cmbSubClassName.SelectedValue.ToString()) +
+                        "','" + EscapeSqlLiteral(txtUnitCode.Text) + "','" + EscapeSqlLiteral(txtU8Code.Text) + "','" + EscapeSqlLiteral(Convert.ToString(cmbSubClassName.SelectedValue)) +
                         "','" + EscapeSqlLiteral(txtTaxRate.Text) + "','" + System.DateTime.Today + "','" + EscapeSqlLiteral(Convert.ToString(cmbSTID.SelectedValue)) +
                         "',0,1,1,1,0,0,0,'"+
                         EscapeSqlLiteral(txtUnitCode.Text) + "','" + EscapeSqlLiteral(txtTaxRate.Text) +
@@ -755,9 +757,9 @@ namespace IMS.MM
             System.Data.OracleClient.OracleCommand comRepair = new OracleCommand(strInsert, conn);
             comRepair.Parameters.AddWithValue("ParCode", txtGoID.Text);
             comRepair.Parameters.AddWithValue("ParDesc", txtPartDesc.Text);
-            comRepair.Parameters.AddWithValue("ParClass", cmbSubClassName.SelectedValue.ToString());
+            comRepair.Parameters.AddWithValue("ParClass", Convert.ToString(cmbSubClassName.SelectedValue));
             comRepair.Parameters.AddWithValue("ParUom", cmbUnit.Text.ToString());
-            comRepair.Parameters.AddWithValue("ParCategory", cmbSubClassName.SelectedValue.ToString());
+            comRepair.Parameters.AddWithValue("ParCategory", Convert.ToString(cmbSubClassName.SelectedValue));
             try
             {
                 conn.Open();

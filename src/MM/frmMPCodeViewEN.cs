@@ -226,11 +226,14 @@ namespace IMS.MM
                     this.txtU8STCode.Text = sdr["仓库编码"].ToString();                
                     
                 }
-                sdr.Close();
             }
             catch (Exception ex)
             {
                 this.tsslRem.Text = "当前状态：查询U8记录失败!错误代码为" + ex.Message;
+            }
+            finally
+            {
+                if (sdr != null) sdr.Close();
             }
         }
         private void DispEAMInfo()
@@ -256,11 +259,14 @@ namespace IMS.MM
                         chbEAMIsUse.Checked = false;
                     }
                 }
-                odr.Close();
             }
             catch (Exception ex)
             {
                 this.tsslRem.Text = "当前状态：查询EAM记录失败!错误代码为" + ex.Message;
+            }
+            finally
+            {
+                if (odr != null) odr.Close();
             }
         }       
 
@@ -274,8 +280,15 @@ namespace IMS.MM
         /// </summary>
         private void btnFresh_Click(object sender, EventArgs e)
         {
-            DispGoodsInfo();
-            DispU8Info();
+            try
+            {
+                DispGoodsInfo();
+                DispU8Info();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("软件出错，错误信息为" + ex.Message, "软件提示");
+            }
         }
 
         private void ResetLabValue()

@@ -3042,11 +3042,14 @@ namespace IMS.MM
                     txtU8EDate.Text = dr["停用日期"].ToString();
                     txtU8STCode.Text = dr["仓库编码"].ToString();
                 }
-                dr.Close();
             }
             catch (Exception ex)
             {
                 tsslRem.Text = "当前状态：查询U8记录失败!错误代码为" + ex.Message;
+            }
+            finally
+            {
+                if (dr != null) dr.Close();
             }
         }
 
@@ -3076,11 +3079,14 @@ namespace IMS.MM
                         chbEAMIsUse.Checked = false;
                     }
                 }
-                dr.Close();
             }
             catch (Exception ex)
             {
                 tsslRem.Text = "当前状态：查询EAM记录失败!错误代码为" + ex.Message;
+            }
+            finally
+            {
+                if (dr != null) dr.Close();
             }
         }
 
@@ -3100,9 +3106,16 @@ namespace IMS.MM
         /// <param name="e"></param>
         private void btnFresh_Click(object sender, EventArgs e)
         {
-            DispGoodsInfo();
-            DispU8Info();
-            DispEAMInfo();
+            try
+            {
+                DispGoodsInfo();
+                DispU8Info();
+                DispEAMInfo();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("软件出错，错误信息为" + ex.Message, "软件提示");
+            }
         }
         //重置Label为备注值
         private void ResetLabValue()
@@ -3189,6 +3202,7 @@ namespace IMS.MM
             txtNo8.Text = "";
             txtNo9.Text = "";
             txtNo10.Text = "";
+            txtNo11.Text = "";
             txtNo12.Text = "";
             txtNo13.Text = "";
             txtNo14.Text = "";

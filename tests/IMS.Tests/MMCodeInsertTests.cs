@@ -197,6 +197,20 @@ namespace IMS.Tests
             Assert.Equal("编码申请:" + Session.Scalar("select count(1) from tb_M_ReqGoods where IsCheck=0"), Status("tsslReqCodeCount"));
             //管理员组的工具栏权限打开各功能按钮（设计时均不可用）
             Assert.All(new[] { "btnSubmit", "btnCodeReq", "btnNotice", "btnCancelReq", "btnInsertU8", "btnInsertEAM" }, n => Assert.True(C<Button>(n).Enabled, n));
+
+            //推送按钮随“更正”权限，提交按钮随“审核”权限
+            Session.Query("update tb_S_UserGroupRight set toolCorrect=1 where UserGroupName=@Group and FormCode='M103'", Session.P("@Group", "普通用户"));
+            try
+            {
+                frmMMCodeInsert frmUser = OpenAs("user1");
+                Assert.True(C<Button>(frmUser, "btnInsertU8").Enabled);
+                Assert.True(C<Button>(frmUser, "btnInsertEAM").Enabled);
+                Assert.False(C<Button>(frmUser, "btnSubmit").Enabled);
+            }
+            finally
+            {
+                Session.Query("update tb_S_UserGroupRight set toolCorrect=0 where UserGroupName=@Group and FormCode='M103'", Session.P("@Group", "普通用户"));
+            }
         }
 
         [Fact]
@@ -415,6 +429,11 @@ namespace IMS.Tests
         public void SubmitRefusesWithoutClassOrStoreOrCode()
         {
             int iCount = Session.Query("select ID from tb_M_Goods").Rows.Count;
+            //未选分类时推送U8与EAM不出错，各给出提示
+            Ui.Reset();
+            Session.Click(frm, "btnInsertU8");
+            Session.Click(frm, "btnInsertEAM");
+            Assert.Equal(2, Ui.Messages.Count);
             Ui.Reset();
             Session.Click(frm, "btnSubmit");
             C<ComboBox>("cmbSubClassName").SelectedValue = "0202";
@@ -468,6 +487,30 @@ namespace IMS.Tests
             Session.Click(frm, "btnNewCode");
             Assert.Equal("R020200100102", Text("txtGoID"));
             Assert.Equal("", CodeError());
+
+            //快速编码遇到已有的物资只提示，不生成编码
+            C<TextBox>("txtGoID").Text = "";
+            C<ComboBox>("cmbSpecs02").Text = "8.8级";
+            Ui.Reset();
+            Session.Click(frm, "btnCode");
+            Assert.Contains("此物资已存在,请勿重复编码!", Ui.Messages);
+            Assert.Equal("", Text("txtGoID"));
+
+            //规格2按名称流水(FieldSeqType=1)编码时，新规格接在已有的最大流水号之后
+            Session.Query("insert into tb_M_Goods (GoID,SubClassCode,PartName,PartNo,Specs1,Specs1No,Specs2,Specs2No) values ('R020200100102','0202',@Name,'001','M8*30','001','10.9级','02')", Session.P("@Name", "六角螺栓"));
+            Session.Query("update tb_M_CodeRule set FieldSeqType=1 where FieldName='Specs2No'");
+            try
+            {
+                C<ComboBox>("cmbSpecs02").Text = "12.9级";
+                Session.Click(frm, "btnNewCode");
+                Assert.Equal("R020200100103", Text("txtGoID"));
+                Assert.Equal("", CodeError());
+            }
+            finally
+            {
+                Session.Query("update tb_M_CodeRule set FieldSeqType=0 where FieldName='Specs2No'");
+                Session.Query("delete from tb_M_Goods where GoID='R020200100102'");
+            }
         }
 
         [Fact]

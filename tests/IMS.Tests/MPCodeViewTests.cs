@@ -81,10 +81,16 @@ namespace IMS.Tests
                 Assert.Equal("自制件", Session.Ctl<ComboBox>(frm, "cmbGoAttribute").Text);
                 Session.Click(frm, "btnViewPIC2");
                 Assert.Equal(new Size(40, 30), Session.Ctl<PictureBox>(frm, "pictureBox1").Image.Size);
+
+                //标志列为空时刷新给出提示，不中断程序
+                Session.Query("update tb_M_Goods set IsUpdateU8=NULL where GoID=@GoID", Session.P("@GoID", strGoID));
+                Ui.Reset();
+                Session.Click(frm, "btnFresh");
+                Assert.StartsWith("软件出错，错误信息为", Assert.Single(Ui.Messages));
             }
             finally
             {
-                Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path='',GoAttribute='01' where GoID=@GoID", Session.P("@GoName", strName), Session.P("@GoID", strGoID));
+                Session.Query("update tb_M_Goods set GoName=@GoName,Pic2Path='',GoAttribute='01',IsUpdateU8=1 where GoID=@GoID", Session.P("@GoName", strName), Session.P("@GoID", strGoID));
             }
             Ui.Reset();
             Session.Click(frm, "btnUpdate");

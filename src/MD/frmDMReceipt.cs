@@ -224,9 +224,9 @@ namespace IMS.MD
             {
                 try
                 {
-                    commUse.FileDel(txtRePDF, "RePDF");
                     if (db.RunProc(strDeleteCode) > 0)
                     {
+                        commUse.FileDel(txtRePDF, "RePDF");
                         //执行成功后写入操作记录
                         if (IsWriteOperLog)
                         {
@@ -320,9 +320,10 @@ namespace IMS.MD
 
         private void txtReMoney_KeyUp(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == Keys.Return)
+            decimal dReMoney_NT;
+            if (e.KeyData == Keys.Return && decimal.TryParse(txtReMoney_NT.Text, out dReMoney_NT))
             {
-                txtReMoney_NT.Text = Convert.ToDecimal(txtReMoney_NT.Text).ToString("n");
+                txtReMoney_NT.Text = dReMoney_NT.ToString("n");
             }
         }
 
@@ -400,11 +401,11 @@ namespace IMS.MD
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "软件提示"); throw ex;
+                MessageBox.Show(ex.Message, "软件提示");
             }
             finally
             {
-                sdr.Close(); //执行完后，关闭此sdr
+                if (sdr != null) sdr.Close(); //执行完后，关闭此sdr
             }
         }
 
@@ -583,7 +584,8 @@ namespace IMS.MD
             {
                 errorProvider1.SetError(txtReMonth, "发票与结算单的月份不一致,发票月份应对财务计帐月份,请检查是否正确,如正确请忽略此提醒!");
             }
-            if (txtReMoney_NT.Text != txtSeReMoney_NT.Text)
+            decimal dReMoney, dSeReMoney;
+            if (txtReMoney_NT.Text != txtSeReMoney_NT.Text && !(decimal.TryParse(txtReMoney_NT.Text, out dReMoney) && decimal.TryParse(txtSeReMoney_NT.Text, out dSeReMoney) && dReMoney == dSeReMoney))
             {
                 txtReMoney_NT.BackColor = System.Drawing.Color.Red;
                 errorProvider2.SetError(txtReMoney_NT, "发票与已关联的结算单的不含税金额不一致,请检查是否正确关联结算单!");
@@ -593,7 +595,7 @@ namespace IMS.MD
                 txtReMoney_NT.BackColor = System.Drawing.Color.White;
                 errorProvider2.SetError(txtReMoney_NT, "");
             }
-            if (txtReMoney_WT.Text != txtSeReMoney_WT.Text)
+            if (txtReMoney_WT.Text != txtSeReMoney_WT.Text && !(decimal.TryParse(txtReMoney_WT.Text, out dReMoney) && decimal.TryParse(txtSeReMoney_WT.Text, out dSeReMoney) && dReMoney == dSeReMoney))
             {
                 txtReMoney_WT.BackColor = System.Drawing.Color.Red;
                 errorProvider3.SetError(txtReMoney_WT, "发票与已关联的结算单的不含税金额不一致,请检查是否正确关联结算单!");

@@ -133,7 +133,14 @@ namespace IMS.Tests
             Assert.Null(Receipt(strReID));
 
             C<ComboBox>("cmbPrName").SelectedValue = "PR001";
-            C<TextBox>("txtReMoney_NT").Text = "1,200.50";
+            //金额框中回车按千分位格式化；空金额回车不出错
+            TextBox txtReMoney_NT = C<TextBox>("txtReMoney_NT");
+            txtReMoney_NT.Text = "";
+            Session.Raise(txtReMoney_NT, "OnKeyUp", new KeyEventArgs(Keys.Return));
+            Assert.Equal("", txtReMoney_NT.Text);
+            txtReMoney_NT.Text = "1200.5";
+            Session.Raise(txtReMoney_NT, "OnKeyUp", new KeyEventArgs(Keys.Return));
+            Assert.Equal("1,200.50", txtReMoney_NT.Text);
             Session.Click(frm, "toolSave");
             DataRow dr = Receipt(strReID);
             Assert.Equal("华东钢材贸易有限公司", dr["PrName"]);

@@ -2631,7 +2631,7 @@ namespace IMS.MM
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.frmMMCodeInsert_Load);
             this.Activated += new System.EventHandler(this.frmMMCodeInsert_Activated);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMMItemName_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMMCodeInsert_FormClosing);
             this.toolStrip1.ResumeLayout(false);
             this.toolStrip1.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

@@ -139,44 +139,44 @@ namespace IMS.MM
 
                 // 填写物资编码内容
                 BaseClass.OperationMM.cPart GoodsInfo = new BaseClass.OperationMM.cPart();
-                GoodsInfo.GoID = txtGoID.Text.ToString();
+                GoodsInfo.GoID = txtGoID.Text;
                 GoodsInfo.GoName = txtPartDesc.Text;
-                GoodsInfo.PartDescNo = txtNo15.Text.ToString();
+                GoodsInfo.PartDescNo = txtNo15.Text;
 
-                GoodsInfo.UnitGroupCode = txtUnitGroupCode.Text.ToString ();
-                GoodsInfo.UnitCode = txtUnitCode.Text.ToString ();
-                GoodsInfo.UnitName = cmbUnit.Text.ToString();
+                GoodsInfo.UnitGroupCode = txtUnitGroupCode.Text;
+                GoodsInfo.UnitCode = txtUnitCode.Text;
+                GoodsInfo.UnitName = cmbUnit.Text;
                 GoodsInfo.SubClassCode = cmbSubClassName.SelectedValue.ToString();
                 GoodsInfo.PartName = cmbPartName.Text;
-                GoodsInfo.PartNo = txtNo2.Text.ToString();
+                GoodsInfo.PartNo = txtNo2.Text;
                 GoodsInfo.PartSpecs = txtPartSpecs.Text;
-                GoodsInfo.PartSpecsNo = txtNo14.Text.ToString();
+                GoodsInfo.PartSpecsNo = txtNo14.Text;
 
                 GoodsInfo.Specs1 = cmbSpecs01.Text;
-                GoodsInfo.Specs1No = txtNo3.Text.ToString();
+                GoodsInfo.Specs1No = txtNo3.Text;
                 GoodsInfo.Specs2 = cmbSpecs02.Text;
-                GoodsInfo.Specs2No = txtNo4.Text.ToString();
+                GoodsInfo.Specs2No = txtNo4.Text;
                 GoodsInfo.Specs3 = cmbSpecs03.Text;
-                GoodsInfo.Specs3No = txtNo5.Text.ToString();
+                GoodsInfo.Specs3No = txtNo5.Text;
                 GoodsInfo.Specs4 = cmbSpecs04.Text;
-                GoodsInfo.Specs4No = txtNo6.Text.ToString();
+                GoodsInfo.Specs4No = txtNo6.Text;
                 GoodsInfo.Specs5 = cmbSpecs05.Text;
-                GoodsInfo.Specs5No = txtNo7.Text.ToString();
+                GoodsInfo.Specs5No = txtNo7.Text;
                 GoodsInfo.Specs6 = cmbSpecs06.Text;
-                GoodsInfo.Specs6No = txtNo8.Text.ToString();
+                GoodsInfo.Specs6No = txtNo8.Text;
                 GoodsInfo.Specs7 = cmbSpecs07.Text;
-                GoodsInfo.Specs7No = txtNo9.Text.ToString();
+                GoodsInfo.Specs7No = txtNo9.Text;
                 GoodsInfo.Specs8 = cmbSpecs08.Text;
-                GoodsInfo.Specs8No = txtNo10.Text.ToString();
+                GoodsInfo.Specs8No = txtNo10.Text;
                 GoodsInfo.Specs9 = cmbSpecs09.Text;
-                GoodsInfo.Specs9No = txtNo11.Text.ToString();
+                GoodsInfo.Specs9No = txtNo11.Text;
                 GoodsInfo.Specs10 = cmbSpecs10.Text;
-                GoodsInfo.Specs10No = txtNo12.Text.ToString();
+                GoodsInfo.Specs10No = txtNo12.Text;
                 GoodsInfo.U8Code = txtU8Code.Text;
                 // SelectedValue.ToString() throws if nothing is selected. That is also caught
                 // below, and it aborts the request before anything is inserted.
                 GoodsInfo.StID = cmbSTID.SelectedValue.ToString();
-                GoodsInfo.PoCode = txtPoCode.Text.ToString();
+                GoodsInfo.PoCode = txtPoCode.Text;
                 GoodsInfo.Position = "";
 
                 // One tax box feeds all three rates, so the import and export rates always equal
@@ -191,16 +191,16 @@ namespace IMS.MM
                 GoodsInfo.Pic3Path = txtPic3Path.Text;
                 
                 
-                GoodsInfo.GoFullName = txtGoFullName.Text.ToString();
-                GoodsInfo.GoComName = txtGoComName.Text.ToString();                 
+                GoodsInfo.GoFullName = txtGoFullName.Text;
+                GoodsInfo.GoComName = txtGoComName.Text;                 
                 GoodsInfo.SpecsMix = cmbSpecs11.Text;
-                GoodsInfo.SpecsMixNo = txtNo13.Text.ToString();
-                GoodsInfo.GoHelpCode = txtGoHelpCode.Text.ToString();
-                GoodsInfo.GoBarCode = txtGoBarCode.Text.ToString();
-                GoodsInfo.DrawID = txtDrawID.Text.ToString();
-                GoodsInfo.GoGuestCode = txtGoGuestCode.Text.ToString();
+                GoodsInfo.SpecsMixNo = txtNo13.Text;
+                GoodsInfo.GoHelpCode = txtGoHelpCode.Text;
+                GoodsInfo.GoBarCode = txtGoBarCode.Text;
+                GoodsInfo.DrawID = txtDrawID.Text;
+                GoodsInfo.GoGuestCode = txtGoGuestCode.Text;
                 GoodsInfo.GoAttribute = cmbGoAttribute.SelectedValue.ToString();
-                GoodsInfo.ClassABC = cmbClassABC.Text.ToString();
+                GoodsInfo.ClassABC = cmbClassABC.Text;
 
                 GoodsInfo.IsMaterial = chbIsMaterial.Checked;
                 GoodsInfo.IsSparePart = chbIsSparePart.Checked;
@@ -236,14 +236,14 @@ namespace IMS.MM
                 GoodsInfo.PriceCostHight  = Convert.ToDecimal(txtPriceCostHight.Text);
                 GoodsInfo.PriceSale = Convert.ToDecimal(txtPriceSale.Text);
                 GoodsInfo.PriceSaleLow = Convert.ToDecimal(txtPriceSaleLow.Text);
-                GoodsInfo.StockAccID = txtStockAccID.Text.ToString();
-                GoodsInfo.CostAccID = txtCostAccID.Text.ToString();
-                GoodsInfo.SaleAccID = txtSaleAccID.Text.ToString();                
-                GoodsInfo.Define1 = txtDefine1.Text.ToString();
-                GoodsInfo.Define2 = txtDefine2.Text.ToString();
-                GoodsInfo.Define3 = txtDefine3.Text.ToString();
-                GoodsInfo.Define4 = txtDefine4.Text.ToString();
-                GoodsInfo.Define5 = txtDefine5.Text.ToString();
+                GoodsInfo.StockAccID = txtStockAccID.Text;
+                GoodsInfo.CostAccID = txtCostAccID.Text;
+                GoodsInfo.SaleAccID = txtSaleAccID.Text;                
+                GoodsInfo.Define1 = txtDefine1.Text;
+                GoodsInfo.Define2 = txtDefine2.Text;
+                GoodsInfo.Define3 = txtDefine3.Text;
+                GoodsInfo.Define4 = txtDefine4.Text;
+                GoodsInfo.Define5 = txtDefine5.Text;
                 GoodsInfo.AuditRem = "";                
 
                 GoodsInfo.IsUse = chbIsUse.Checked;
@@ -381,10 +381,8 @@ namespace IMS.MM
             int i = 0;
             DataSet MyDataSet = db.GetDataSet("select ID,FieldName,FieldSortNo,FieldIsCode,FieldCodeType,FieldCodeBits,CodePostfix,DescPostfix,ShowDesc,ShowDescWithFieldName,ShowRemark,ShowRemarkWithFieldName,FieldSeqType from tb_M_CodeRule order by FieldSortNo",
                 "tb_M_CodeRule");
-            DataRow MyDataRow;
-            foreach (DataRow drNew in MyDataSet.Tables[0].Rows)
+            foreach (DataRow MyDataRow in MyDataSet.Tables[0].Rows)
             {
-                MyDataRow = drNew;
                 CodeRuleInfo[i, 0] = MyDataRow["ID"].ToString();
                 CodeRuleInfo[i, 1] = MyDataRow["FieldName"].ToString();
                 CodeRuleInfo[i, 2] = MyDataRow["FieldSortNo"].ToString();
@@ -475,9 +473,8 @@ namespace IMS.MM
                 if (cmbPartName.DropDownStyle != ComboBoxStyle.DropDownList)
                 {
                     //物资名称应该去掉单引号
-                    string str = cmbPartName.Text;
                     // Quotes are stripped before the name reaches the database search.
-                    cmbPartName.Text = operMM.txtReplaceString(str);
+                    cmbPartName.Text = operMM.txtReplaceString(cmbPartName.Text);
                     // An empty name runs no search, and the grid keeps its previous result.
                     if (!string.IsNullOrEmpty(cmbPartName.Text))
                     {
@@ -637,7 +634,7 @@ namespace IMS.MM
             {
                 // Trimmed so that padding around the spec text does not end up in the code
                 // segment.
-                this.txtNo3.Text = this.cmbSpecs01.Text.ToString().Trim();
+                this.txtNo3.Text = this.cmbSpecs01.Text.Trim();
             }
         }
 
@@ -645,7 +642,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs02.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo4.Text = this.cmbSpecs02.Text.ToString().Trim();
+                this.txtNo4.Text = this.cmbSpecs02.Text.Trim();
             }
         }
 
@@ -653,7 +650,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs03.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo5.Text = this.cmbSpecs03.Text.ToString().Trim();
+                this.txtNo5.Text = this.cmbSpecs03.Text.Trim();
             }
         }
 
@@ -661,7 +658,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs04.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo6.Text = this.cmbSpecs04.Text.ToString().Trim();
+                this.txtNo6.Text = this.cmbSpecs04.Text.Trim();
             }
         }
 
@@ -669,7 +666,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs05.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo7.Text = this.cmbSpecs05.Text.ToString().Trim();
+                this.txtNo7.Text = this.cmbSpecs05.Text.Trim();
             }
         }
 
@@ -677,7 +674,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs06.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo8.Text = this.cmbSpecs06.Text.ToString().Trim();
+                this.txtNo8.Text = this.cmbSpecs06.Text.Trim();
             }
         }
 
@@ -685,7 +682,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs07.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo9.Text = this.cmbSpecs07.Text.ToString().Trim();
+                this.txtNo9.Text = this.cmbSpecs07.Text.Trim();
             }
         }
 
@@ -693,7 +690,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs08.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo10.Text = this.cmbSpecs08.Text.ToString().Trim();
+                this.txtNo10.Text = this.cmbSpecs08.Text.Trim();
             }
 
         }
@@ -702,7 +699,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs09.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo11.Text = this.cmbSpecs09.Text.ToString().Trim();
+                this.txtNo11.Text = this.cmbSpecs09.Text.Trim();
             }
         }
 
@@ -710,7 +707,7 @@ namespace IMS.MM
         {
             if (this.cmbSpecs10.DropDownStyle == ComboBoxStyle.DropDown)
             {
-                this.txtNo12.Text = this.cmbSpecs10.Text.ToString().Trim();
+                this.txtNo12.Text = this.cmbSpecs10.Text.Trim();
             }
         }
 

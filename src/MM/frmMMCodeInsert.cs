@@ -18,10 +18,8 @@ namespace IMS.MM
         private void ResetLabValue()
         {
             // The labels read indices 1 to 11 of the returned array, so it must hold at least 12
-            // entries, and index 0 is never shown. The 20-element array is replaced by the call
-            // result.
-            string[] spec = new string[20];
-            spec = operMM.GetDefSpecisDesc();//获取常用规格型号的描述
+            // entries, and index 0 is never shown.
+            string[] spec = operMM.GetDefSpecisDesc();//获取常用规格型号的描述
             lab01.Text = spec[1];
             lab02.Text = spec[2];
             lab03.Text = spec[3];
@@ -290,8 +288,7 @@ namespace IMS.MM
             int LastS1 = 1;
             int LastS2 = 1;
             //看物资名称在该物资分类下是否存在
-            DataView dv = null;
-            dv = operMM.GetDataSetBasePart_bySubClassDesc(txtNo1.Text).Tables[0].DefaultView;
+            DataView dv = operMM.GetDataSetBasePart_bySubClassDesc(txtNo1.Text).Tables[0].DefaultView;
             if (dv.Count == 0)//如果没找到物资名称，就是从零开始 OK
             {
                 LastPartNo = 1;
@@ -356,8 +353,7 @@ namespace IMS.MM
             //做完检查 OK
               txtGoID.Text =txtNo0.Text + txtNo1.Text + txtNo2.Text + txtNo3.Text + txtNo4.Text;
             //物资描述联系
-            string partDesc;
-            partDesc = "";
+            string partDesc = "";
             // Spec texts are joined with a full-width semicolon. For example, Specs1 "M8" and
             // Specs2 "30" give "M8；30", and the description becomes the name, a space, then that
             // text.
@@ -438,115 +434,115 @@ namespace IMS.MM
 
                 #region 物资信息输入
 
-                OperationMM.cPart obj = new OperationMM.cPart();
-                obj.GoID = txtGoID.Text;
-                obj.GoName =txtPartDesc.Text;
-                obj.PartDescNo = txtNo15.Text;
-                obj.UnitGroupCode = txtUnitGroupCode.Text;
-                obj.UnitCode = txtUnitCode.Text;
-                obj.UnitName = cmbUnit.Text.ToString();
-                obj.SubClassCode = cmbSubClassName.SelectedValue.ToString();
-                obj.PartName = cmbPartName.Text;
-                obj.PartNo = txtNo2.Text;
-                obj.PartSpecs = txtPartSpecs.Text; 
-                obj.PartSpecsNo = txtNo14.Text;
-                obj.Specs1 =cmbSpecs01.Text;
-                obj.Specs1No = txtNo3.Text;
-                obj.Specs2 = cmbSpecs02.Text;
-                obj.Specs2No = txtNo4.Text;
-                obj.Specs3 = cmbSpecs03.Text;
-                obj.Specs3No = txtNo5.Text;
-                obj.Specs4 = cmbSpecs04.Text;
-                obj.Specs4No = txtNo6.Text;
-                obj.Specs5 = cmbSpecs05.Text;
-                obj.Specs5No = txtNo7.Text;
-                obj.Specs6 = cmbSpecs06.Text;
-                obj.Specs6No = txtNo8.Text;
-                obj.Specs7 = cmbSpecs07.Text;
-                obj.Specs7No = txtNo9.Text;
-                obj.Specs8 = cmbSpecs08.Text;
-                obj.Specs8No = txtNo10.Text;
-                obj.Specs9 = cmbSpecs09.Text;
-                obj.Specs9No = txtNo11.Text;
-                obj.Specs10 = cmbSpecs10.Text;
-                obj.Specs10No = txtNo12.Text;
-                obj.IsYCL = chbIsYCL.Checked;
-                obj.IsUse = chbIsUse.Checked;
-                obj.U8Code = txtU8Code.Text;
-                obj.StID = cmbSTID.SelectedValue.ToString();
-                obj.PoCode = txtPoCode.Text;
-                obj.Position = "";
-                obj.TaxRate = txtTaxRate.Text;
-                obj.ImpTaxRate =txtTaxRate.Text;
-                obj.ExpTaxRate =txtTaxRate.Text;
-                obj.Remark = txtRemark.Text;
-                obj.Pic1Path =txtPic1Path.Text;
-                obj.Pic2Path = txtPic2Path.Text;
-                obj.Pic3Path =txtPic3Path.Text;
-                obj.GoFullName = txtGoFullName.Text;
-                obj.GoComName = txtGoComName.Text;
-                obj.SpecsMix = cmbSpecs11.Text;
-                obj.SpecsMixNo = txtNo13.Text;
-                obj.GoHelpCode = txtGoHelpCode.Text;
-                obj.GoBarCode = txtGoBarCode.Text;
-                obj.DrawID = txtDrawID.Text;
-                obj.GoGuestCode = txtGoGuestCode.Text;
-                obj.GoAttribute = cmbGoAttribute.SelectedValue.ToString();
-                obj.ClassABC = cmbClassABC.Text.ToString();
-                obj.IsMaterial = chbIsMaterial.Checked;
-                obj.IsSparePart = chbIsSparePart.Checked;
-                obj.IsAsset =chbIsAsset.Checked;
-                obj.IsService = chbIsService.Checked;
-                obj.IsComsume = chbIsComsume.Checked;
-                obj.IsSale = chbIsSale.Checked;
-                obj.IsExpSale =chbIsExpSale.Checked;
-                obj.IsPurchase =chbIsPurchase.Checked;
-                obj.IsSelf =chbIsSelf.Checked;
-                obj.IsSubcontract =chbIsSubcontract.Checked;
-                obj.IsMPS =chbIsMPS.Checked;
-                obj.IsROP =chbIsROP.Checked;
-                obj.IsBOMParent = chbIsBOMParent.Checked;
-                obj.IsBOMChild =chbIsBOMChild.Checked;
-                obj.IsPTO =chbIsPTO.Checked;
-                obj.IsATO =chbIsATO.Checked;
-                obj.IsKeyMater =chbIsKeyMater.Checked;
-                obj.IsCheckItem =chbIsCheckItem.Checked;
-                obj.IsModel =chbIsModel.Checked;
-                obj.IsVirtual =chbIsVirtual.Checked;
-                obj.IsROSH =chbIsROSH.Checked;
+                OperationMM.cPart GoodsInfo = new OperationMM.cPart();
+                GoodsInfo.GoID = txtGoID.Text;
+                GoodsInfo.GoName =txtPartDesc.Text;
+                GoodsInfo.PartDescNo = txtNo15.Text;
+                GoodsInfo.UnitGroupCode = txtUnitGroupCode.Text;
+                GoodsInfo.UnitCode = txtUnitCode.Text;
+                GoodsInfo.UnitName = cmbUnit.Text;
+                GoodsInfo.SubClassCode = cmbSubClassName.SelectedValue.ToString();
+                GoodsInfo.PartName = cmbPartName.Text;
+                GoodsInfo.PartNo = txtNo2.Text;
+                GoodsInfo.PartSpecs = txtPartSpecs.Text; 
+                GoodsInfo.PartSpecsNo = txtNo14.Text;
+                GoodsInfo.Specs1 =cmbSpecs01.Text;
+                GoodsInfo.Specs1No = txtNo3.Text;
+                GoodsInfo.Specs2 = cmbSpecs02.Text;
+                GoodsInfo.Specs2No = txtNo4.Text;
+                GoodsInfo.Specs3 = cmbSpecs03.Text;
+                GoodsInfo.Specs3No = txtNo5.Text;
+                GoodsInfo.Specs4 = cmbSpecs04.Text;
+                GoodsInfo.Specs4No = txtNo6.Text;
+                GoodsInfo.Specs5 = cmbSpecs05.Text;
+                GoodsInfo.Specs5No = txtNo7.Text;
+                GoodsInfo.Specs6 = cmbSpecs06.Text;
+                GoodsInfo.Specs6No = txtNo8.Text;
+                GoodsInfo.Specs7 = cmbSpecs07.Text;
+                GoodsInfo.Specs7No = txtNo9.Text;
+                GoodsInfo.Specs8 = cmbSpecs08.Text;
+                GoodsInfo.Specs8No = txtNo10.Text;
+                GoodsInfo.Specs9 = cmbSpecs09.Text;
+                GoodsInfo.Specs9No = txtNo11.Text;
+                GoodsInfo.Specs10 = cmbSpecs10.Text;
+                GoodsInfo.Specs10No = txtNo12.Text;
+                GoodsInfo.IsYCL = chbIsYCL.Checked;
+                GoodsInfo.IsUse = chbIsUse.Checked;
+                GoodsInfo.U8Code = txtU8Code.Text;
+                GoodsInfo.StID = cmbSTID.SelectedValue.ToString();
+                GoodsInfo.PoCode = txtPoCode.Text;
+                GoodsInfo.Position = "";
+                GoodsInfo.TaxRate = txtTaxRate.Text;
+                GoodsInfo.ImpTaxRate =txtTaxRate.Text;
+                GoodsInfo.ExpTaxRate =txtTaxRate.Text;
+                GoodsInfo.Remark = txtRemark.Text;
+                GoodsInfo.Pic1Path =txtPic1Path.Text;
+                GoodsInfo.Pic2Path = txtPic2Path.Text;
+                GoodsInfo.Pic3Path =txtPic3Path.Text;
+                GoodsInfo.GoFullName = txtGoFullName.Text;
+                GoodsInfo.GoComName = txtGoComName.Text;
+                GoodsInfo.SpecsMix = cmbSpecs11.Text;
+                GoodsInfo.SpecsMixNo = txtNo13.Text;
+                GoodsInfo.GoHelpCode = txtGoHelpCode.Text;
+                GoodsInfo.GoBarCode = txtGoBarCode.Text;
+                GoodsInfo.DrawID = txtDrawID.Text;
+                GoodsInfo.GoGuestCode = txtGoGuestCode.Text;
+                GoodsInfo.GoAttribute = cmbGoAttribute.SelectedValue.ToString();
+                GoodsInfo.ClassABC = cmbClassABC.Text;
+                GoodsInfo.IsMaterial = chbIsMaterial.Checked;
+                GoodsInfo.IsSparePart = chbIsSparePart.Checked;
+                GoodsInfo.IsAsset =chbIsAsset.Checked;
+                GoodsInfo.IsService = chbIsService.Checked;
+                GoodsInfo.IsComsume = chbIsComsume.Checked;
+                GoodsInfo.IsSale = chbIsSale.Checked;
+                GoodsInfo.IsExpSale =chbIsExpSale.Checked;
+                GoodsInfo.IsPurchase =chbIsPurchase.Checked;
+                GoodsInfo.IsSelf =chbIsSelf.Checked;
+                GoodsInfo.IsSubcontract =chbIsSubcontract.Checked;
+                GoodsInfo.IsMPS =chbIsMPS.Checked;
+                GoodsInfo.IsROP =chbIsROP.Checked;
+                GoodsInfo.IsBOMParent = chbIsBOMParent.Checked;
+                GoodsInfo.IsBOMChild =chbIsBOMChild.Checked;
+                GoodsInfo.IsPTO =chbIsPTO.Checked;
+                GoodsInfo.IsATO =chbIsATO.Checked;
+                GoodsInfo.IsKeyMater =chbIsKeyMater.Checked;
+                GoodsInfo.IsCheckItem =chbIsCheckItem.Checked;
+                GoodsInfo.IsModel =chbIsModel.Checked;
+                GoodsInfo.IsVirtual =chbIsVirtual.Checked;
+                GoodsInfo.IsROSH =chbIsROSH.Checked;
                 // An empty or non-numeric quantity or price throws here. The catch below reports
                 // it, and nothing has been written yet.
-                obj.QTY =Convert.ToDecimal(txtQTY.Text);
-                obj.QTYSafe =Convert.ToDecimal(txtQTYSafe.Text);
-                obj.QTYLow =Convert.ToDecimal(txtQTYLow.Text);
-                obj.QTYHigh =Convert.ToDecimal(txtQTYHigh.Text);
-                obj.PriceCost =Convert.ToDecimal(txtPriceCost.Text);
-                obj.PriceCostHight =Convert.ToDecimal(txtPriceCostHight.Text);
-                obj.PriceSale =Convert.ToDecimal(txtPriceSale.Text);
-                obj.PriceSaleLow =Convert.ToDecimal(txtPriceSaleLow.Text);
-                obj.StockAccID = txtStockAccID.Text;
-                obj.CostAccID =txtCostAccID.Text;
-                obj.SaleAccID =txtSaleAccID.Text;
-                obj.Define1 = txtDefine1.Text;
-                obj.Define2 = txtDefine2.Text;
-                obj.Define3 = txtDefine3.Text;
-                obj.Define4 = txtDefine4.Text;
-                obj.Define5 = txtDefine5.Text;
+                GoodsInfo.QTY =Convert.ToDecimal(txtQTY.Text);
+                GoodsInfo.QTYSafe =Convert.ToDecimal(txtQTYSafe.Text);
+                GoodsInfo.QTYLow =Convert.ToDecimal(txtQTYLow.Text);
+                GoodsInfo.QTYHigh =Convert.ToDecimal(txtQTYHigh.Text);
+                GoodsInfo.PriceCost =Convert.ToDecimal(txtPriceCost.Text);
+                GoodsInfo.PriceCostHight =Convert.ToDecimal(txtPriceCostHight.Text);
+                GoodsInfo.PriceSale =Convert.ToDecimal(txtPriceSale.Text);
+                GoodsInfo.PriceSaleLow =Convert.ToDecimal(txtPriceSaleLow.Text);
+                GoodsInfo.StockAccID = txtStockAccID.Text;
+                GoodsInfo.CostAccID =txtCostAccID.Text;
+                GoodsInfo.SaleAccID =txtSaleAccID.Text;
+                GoodsInfo.Define1 = txtDefine1.Text;
+                GoodsInfo.Define2 = txtDefine2.Text;
+                GoodsInfo.Define3 = txtDefine3.Text;
+                GoodsInfo.Define4 = txtDefine4.Text;
+                GoodsInfo.Define5 = txtDefine5.Text;
                 // RequestTime is parsed only when a requester is filled in. In that case an empty
                 // or invalid date throws and aborts the submit.
                 if (!string.IsNullOrEmpty(txtRequester.Text))
                 {
-                    obj.Requester = txtRequester.Text;
-                    obj.RequestTime = Convert.ToDateTime(txtRequestTime.Text); 
+                    GoodsInfo.Requester = txtRequester.Text;
+                    GoodsInfo.RequestTime = Convert.ToDateTime(txtRequestTime.Text); 
                 }
-                obj.Recorder = strUserName;
-                obj.RecordTime = System.DateTime.Now ;
+                GoodsInfo.Recorder = strUserName;
+                GoodsInfo.RecordTime = System.DateTime.Now ;
                 #endregion
 
                 #region 物资信息入库
                 // If InsertGoods throws, the log entry, success message, request update and grid
                 // refresh are all skipped.
-                operMM.InsertGoods(obj);
+                operMM.InsertGoods(GoodsInfo);
                 if (IsWriteOperLog)
                 {
                     strLogRemark = "用户执行新增操作-数据表【" + strTBName + "】主键【" + strPKName + "】字段值【" + txtGoID.Text + "】"; 
@@ -560,7 +556,7 @@ namespace IMS.MM
                 }
 
                 //添加就刷新DataGridView
-                dgvInfo.DataSource = operMM.GetDataSetPart("PartName", cmbPartName.Text.ToString()).Tables[0].DefaultView;
+                dgvInfo.DataSource = operMM.GetDataSetPart("PartName", cmbPartName.Text).Tables[0].DefaultView;
                 dgvReqInfo.DataSource = operMM.GetDataSetReqPartInfo().Tables[0].DefaultView; //刷新申请表等档案录入
 
                 this.tabControl1.SelectedIndex = 0;//插入成功后转到浏览页面
@@ -743,7 +739,7 @@ namespace IMS.MM
                 MessageBox.Show("您的产品未注册，该功能受限，请联系示例软件购买正版软件！  【www.vendor.example】", "软件提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            System.Data.OracleClient.OracleConnection conn = new OracleConnection(db.GetConnOracleStr("SecurityEAM"));
+            OracleConnection conn = new OracleConnection(db.GetConnOracleStr("SecurityEAM"));
             string strInsert;
             // Only code, description, class, unit and category are bound parameters, and the other
             // columns are fixed literals. Class and category both take the selected category code.
@@ -754,16 +750,16 @@ namespace IMS.MM
                 " VALUES(:ParCode,:ParDesc,:ParClass,:ParUom," +
                ":ParCategory,'','15','15','TRPQ','TRPQ','*'," +
                "'-','-','-','-','-','')";
-            System.Data.OracleClient.OracleCommand comRepair = new OracleCommand(strInsert, conn);
-            comRepair.Parameters.AddWithValue("ParCode", txtGoID.Text);
-            comRepair.Parameters.AddWithValue("ParDesc", txtPartDesc.Text);
-            comRepair.Parameters.AddWithValue("ParClass", Convert.ToString(cmbSubClassName.SelectedValue));
-            comRepair.Parameters.AddWithValue("ParUom", cmbUnit.Text.ToString());
-            comRepair.Parameters.AddWithValue("ParCategory", Convert.ToString(cmbSubClassName.SelectedValue));
+            OracleCommand cmdInsert = new OracleCommand(strInsert, conn);
+            cmdInsert.Parameters.AddWithValue("ParCode", txtGoID.Text);
+            cmdInsert.Parameters.AddWithValue("ParDesc", txtPartDesc.Text);
+            cmdInsert.Parameters.AddWithValue("ParClass", Convert.ToString(cmbSubClassName.SelectedValue));
+            cmdInsert.Parameters.AddWithValue("ParUom", cmbUnit.Text);
+            cmdInsert.Parameters.AddWithValue("ParCategory", Convert.ToString(cmbSubClassName.SelectedValue));
             try
             {
                 conn.Open();
-                int intRowsUpdated = comRepair.ExecuteNonQuery();
+                int intRowsUpdated = cmdInsert.ExecuteNonQuery();
                 // Exactly one inserted row counts as success, and only then is the local record
                 // flagged.
                 if (intRowsUpdated == 1)
@@ -777,11 +773,11 @@ namespace IMS.MM
                 }
 
             }
-            catch (OracleException ex1)
+            catch (OracleException ex)
             {
                 // Only OracleException is caught here. Other exceptions propagate, while finally
                 // still closes and disposes the connection.
-                MessageBox.Show("提交记录错误,请检查物资编码是否重复!错误代码为" + ex1.Message);
+                MessageBox.Show("提交记录错误,请检查物资编码是否重复!错误代码为" + ex.Message);
             }
             finally
             {
@@ -842,7 +838,7 @@ namespace IMS.MM
             }
         }
 
-        private void frmMMItemName_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmMMCodeInsert_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (this.toolSave.Enabled)
             {

@@ -775,7 +775,7 @@ namespace IMS.MD
             this.cmbPrName.Name = "cmbPrName";
             this.cmbPrName.Size = new System.Drawing.Size(366, 21);
             this.cmbPrName.TabIndex = 276;
-            this.cmbPrName.SelectedIndexChanged += new System.EventHandler(this.cmbPrID_SelectedIndexChanged);
+            this.cmbPrName.SelectedIndexChanged += new System.EventHandler(this.cmbPrName_SelectedIndexChanged);
             // 
             // label4
             // 

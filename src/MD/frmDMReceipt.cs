@@ -111,9 +111,8 @@ namespace IMS.MD
         {
             tabControl1.SelectedIndex = 0;
             string strScale = string.Empty, strWhere = string.Empty;
-            string strCondation = string.Empty; //查询条件
-            strCondation = cbxCondition.Items[cbxCondition.SelectedIndex].ToString();
-            switch (strCondation) //根据查询条件执行between and 字句完整
+            string strCondition = cbxCondition.Items[cbxCondition.SelectedIndex].ToString(); //查询条件
+            switch (strCondition) //根据查询条件执行between and 字句完整
             {
                 case "未审记录":
                     strWhere = " WHERE IsCheck=0";
@@ -141,8 +140,7 @@ namespace IMS.MD
                     strWhere = " WHERE SUBSTRING(CONVERT(VARCHAR(20),RecordTime,20),1,10) LIKE '%" + SqlEscape(txtKeyWord.Text.Trim()) + "%'";
                     break;
             }
-            string strSql = null;
-            strSql = "Select " + strScale;
+            string strSql = "Select " + strScale;
             strSql += "ReID as [发票编号],ReDate as [接收日期],ReMonth as [发票月份],PrID as [供应商编号],PrName as [供应商名称],ReCount as [发票张数],ReQTY as [票面数量],ReMoney_NT as [发票不含税总金额],ReMoney_WT as [发票含税总金额],SeID as [结算编号],Remark as [备注],RePDF as [发票扫描件], ";
             strSql += " IsCheck as [审核标志],Auditor as [审核人],AuditTime  as [审核时间],Recorder as [录入人],RecordTime as [录入时间],Editer as [修改人],EditTime as [修改时间],EditRem as [修改说明],ORG as [ORG] FROM " + strTBName + strWhere;
             strSql += " Order by " + strPKName + " desc";
@@ -216,8 +214,7 @@ namespace IMS.MD
                 MessageBox.Show("该记录已审核，不允许编辑或删除！", "软件提示");
                 return;
             }
-            string strDeleteCode = null;
-            strDeleteCode = "DELETE FROM " + strTBName + " WHERE " + strPKName + "= '" + SqlEscape(strID) + "'";
+            string strDeleteCode = "DELETE FROM " + strTBName + " WHERE " + strPKName + "= '" + SqlEscape(strID) + "'";
             strDeleteCode += "  update " + strWithTBName + " set IsReCheck=0 where ReID='" + SqlEscape(strID) + "'";
 
             if (MessageBox.Show("确定要删除吗？", "软件提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
@@ -313,7 +310,7 @@ namespace IMS.MD
             oper.WriteCorrectLog(sender, "发票不含税总金额", toolStrip1, strUserName, strUserORG, dgvInfoView, ref strEditRem);
         }
 
-        private void cmbPrID_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbPrName_SelectedIndexChanged(object sender, EventArgs e)
         {
             
         }
@@ -432,7 +429,6 @@ namespace IMS.MD
                 strWhere = " WHERE (IsReCheck=1 and ReID='" + SqlEscape(txtReID.Text) + "') and PrName='" + SqlEscape(cmbPrName.Text) + "'";
             }
             
-            strSql = null;
             strSql = "Select ";
             strSql += "SeID as [结算编号],SeMonth as [结算月份], SeQTY as [结算数量],SeGoUnit as [结算计量单位], SePrice_NT as [结算不含税单价], SeMoney_NT as [结算不含税总金额],SeMoney_WT as [结算含税总金额], ReMoney_NT as [发票不含税总金额],ReMoney_WT as [发票含税总金额], IsCheck as [是否已结帐], IsReCheck as [是否已开票], SeType as [结算类型],ReID as [发票编号],ReRemark as [发票说明], GoName as [物资名称],PrName as [供应商名称], SeTime as [结算时间]  ";
             strSql += "  FROM " + strWithTBName + strWhere;
@@ -635,8 +631,7 @@ namespace IMS.MD
 
                         if (strSeID.Length == 17)//标准结算单还原后，自动删除CJ系列及CX/CY结算单
                         {
-                            int iCount;
-                            iCount = db.RunProcExecScalarToInt("Select count(1) from " + strWithTBName + " where SeID like '" + strSeID + "%'");
+                            int iCount = db.RunProcExecScalarToInt("Select count(1) from " + strWithTBName + " where SeID like '" + strSeID + "%'");
                             if (iCount == 3 && MessageBox.Show("是否删除录本结算单发票时自动创建的CJ与CX/CY类型结算单？", "软件提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
                             {
                                 db.RunProc("delete " + strWithTBName + " where IsReCheck=1 and SeID='" + strSeID + "CJ'");

@@ -63,29 +63,29 @@ namespace IMS.MM
         {
             // Holds up to 16 rule rows of 13 columns, one per selected field. A 17th row in
             // tb_M_CodeRule would throw IndexOutOfRangeException.
-            string[,] str1 = new string[16, 13];
+            string[,] strDispRule = new string[16, 13];
 
             int intIndex = 0;
             DataSet ds = db.GetDataSet("select ID,FieldName,FieldSortNo,FieldIsCode,FieldCodeType,FieldCodeBits,CodePostfix,DescPostfix,ShowDesc,ShowDescWithFieldName,ShowRemark,ShowRemarkWithFieldName,FieldSeqType from tb_M_CodeRule order by FieldSortNo", "tb_M_CodeRule");
             foreach (DataRow dr in ds.Tables[0].Rows)
             {
-                str1[intIndex, 0] = dr["ID"].ToString();
-                str1[intIndex, 1] = dr["FieldName"].ToString();
-                str1[intIndex, 2] = dr["FieldSortNo"].ToString();
-                str1[intIndex, 3] = dr["FieldIsCode"].ToString();
-                str1[intIndex, 4] = dr["FieldCodeType"].ToString();
-                str1[intIndex, 5] = dr["FieldCodeBits"].ToString();
-                str1[intIndex, 6] = dr["CodePostfix"].ToString();
-                str1[intIndex, 7] = dr["DescPostfix"].ToString();
-                str1[intIndex, 8] = dr["ShowDesc"].ToString();
-                str1[intIndex, 9] = dr["ShowDescWithFieldName"].ToString();
-                str1[intIndex, 10] = dr["ShowRemark"].ToString();
-                str1[intIndex, 11] = dr["ShowRemarkWithFieldName"].ToString();
-                str1[intIndex, 12] = dr["FieldSeqType"].ToString();               
+                strDispRule[intIndex, 0] = dr["ID"].ToString();
+                strDispRule[intIndex, 1] = dr["FieldName"].ToString();
+                strDispRule[intIndex, 2] = dr["FieldSortNo"].ToString();
+                strDispRule[intIndex, 3] = dr["FieldIsCode"].ToString();
+                strDispRule[intIndex, 4] = dr["FieldCodeType"].ToString();
+                strDispRule[intIndex, 5] = dr["FieldCodeBits"].ToString();
+                strDispRule[intIndex, 6] = dr["CodePostfix"].ToString();
+                strDispRule[intIndex, 7] = dr["DescPostfix"].ToString();
+                strDispRule[intIndex, 8] = dr["ShowDesc"].ToString();
+                strDispRule[intIndex, 9] = dr["ShowDescWithFieldName"].ToString();
+                strDispRule[intIndex, 10] = dr["ShowRemark"].ToString();
+                strDispRule[intIndex, 11] = dr["ShowRemarkWithFieldName"].ToString();
+                strDispRule[intIndex, 12] = dr["FieldSeqType"].ToString();               
                 intIndex++;
             }
 
-            String strNo0 = "";
+            String strTextBoxName = "";
             // Row position, not the FieldSortNo value, picks the text box: the third row by sort
             // order colours txtNo2. Only txtNo0 to txtNo14 exist in groupBox1, so a code row must
             // fall in the first 15 positions. Unfilled rows stay null and never match.
@@ -93,22 +93,22 @@ namespace IMS.MM
             {
                 // Relies on a bit column turning into "True" through ToString. The comparison is
                 // case-sensitive.
-                if (str1[intIndex, 3] == "True")
+                if (strDispRule[intIndex, 3] == "True")
                 {
-                    strNo0 = "txtNo" + intIndex.ToString();
+                    strTextBoxName = "txtNo" + intIndex.ToString();
                     // Type 1, 2 and 0 get their own colour. Any other type keeps the designer
                     // colour.
-                    if (str1[intIndex, 4] == "1")
+                    if (strDispRule[intIndex, 4] == "1")
                     {                        
-                        ((TextBox)this.groupBox1.Controls[strNo0]).BackColor = Color.GreenYellow;
+                        ((TextBox)this.groupBox1.Controls[strTextBoxName]).BackColor = Color.GreenYellow;
                     }
-                    if (str1[intIndex, 4] == "2")
+                    if (strDispRule[intIndex, 4] == "2")
                     {
-                        ((TextBox)this.groupBox1.Controls[strNo0]).BackColor = Color.Lime;
+                        ((TextBox)this.groupBox1.Controls[strTextBoxName]).BackColor = Color.Lime;
                     }
-                    if (str1[intIndex, 4] == "0")
+                    if (strDispRule[intIndex, 4] == "0")
                     {             
-                        ((TextBox)this.groupBox1.Controls[strNo0]).BackColor = Color.LightGray;
+                        ((TextBox)this.groupBox1.Controls[strTextBoxName]).BackColor = Color.LightGray;
                     }
                 }
             }
@@ -293,20 +293,18 @@ namespace IMS.MM
 
         private void ResetLabValue()
         {
-            string[] str1 = new string[20];
-            // The array returned replaces the one just allocated. Entries 1 to 10 are used and
-            // entry 0 is skipped, so it needs at least 11 items.
-            str1 = operMM.GetDefSpecisDesc();
-            lab01.Text = str1[1];
-            lab02.Text = str1[2];
-            lab03.Text = str1[3];
-            lab04.Text = str1[4];
-            lab05.Text = str1[5];
-            lab06.Text = str1[6];
-            lab07.Text = str1[7];
-            lab08.Text = str1[8];
-            lab09.Text = str1[9];
-            lab10.Text = str1[10];
+            // Entries 1 to 10 are used and entry 0 is skipped, so it needs at least 11 items.
+            string[] strLabDefInfo = operMM.GetDefSpecisDesc();
+            lab01.Text = strLabDefInfo[1];
+            lab02.Text = strLabDefInfo[2];
+            lab03.Text = strLabDefInfo[3];
+            lab04.Text = strLabDefInfo[4];
+            lab05.Text = strLabDefInfo[5];
+            lab06.Text = strLabDefInfo[6];
+            lab07.Text = strLabDefInfo[7];
+            lab08.Text = strLabDefInfo[8];
+            lab09.Text = strLabDefInfo[9];
+            lab10.Text = strLabDefInfo[10];
 
             lab01.ForeColor = Color.DimGray;
             lab02.ForeColor = Color.DimGray;
@@ -391,16 +389,13 @@ namespace IMS.MM
                 // Single quotes are doubled so the values stay inside the SQL literals. The second
                 // argument only names the result table.
                 DataSet ds = db.GetDataSet("select ItemID,ItemSortNo,ItemName,ItemType from tb_M_ItemName where SubClassCode='" + this.txtNo1.Text.Replace("'", "''") + "' and PartName='" + cmbPartName.Text.Replace("'", "''") + "' order by ItemSortNo", "tb_S_Setting");
-                string strItemID;
                 string strNo;
                 string strLabName;
                 string strItemname;
-                string strItemType;
                 ComboBox cmb;
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    strItemID = dr["ItemID"].ToString();                    
                     // Sort number 3 gives "03", addressing lab03 and cmbSpecs03. Labels and combos
                     // exist only for 01 to 11.
                     strNo = Convert.ToInt32(dr["ItemSortNo"]).ToString("00");
@@ -409,7 +404,6 @@ namespace IMS.MM
                     ((Label)this.groupBox1.Controls[strLabName]).Text = strItemname;
                     ((Label)this.groupBox1.Controls[strLabName]).ForeColor = Color.Red;
                     strNo = "cmbSpecs" + strNo;
-                    strItemType = dr["ItemType"].ToString();                    
                     cmb = (ComboBox)this.groupBox1.Controls[strNo];
                     cmb.Enabled = true;
                 }

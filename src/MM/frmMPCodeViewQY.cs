@@ -3120,8 +3120,7 @@ namespace IMS.MM
         //重置Label为备注值
         private void ResetLabValue()
         {
-            String[] strLabDefInfo = new String[20];
-            strLabDefInfo = operMM.GetDefSpecisDesc();
+            String[] strLabDefInfo = operMM.GetDefSpecisDesc();
             lab01.Text = strLabDefInfo[1];
             lab02.Text = strLabDefInfo[2];
             lab03.Text = strLabDefInfo[3];
@@ -3220,18 +3219,16 @@ namespace IMS.MM
             {
                 ResetLabValue();
                 DataSet ds = db.GetDataSet("select ItemID,ItemSortNo,ItemName,ItemType from tb_M_ItemName where SubClassCode='" + txtNo1.Text.Replace("'", "''") + "' and PartName='" + cmbPartName.Text.Replace("'", "''") + "' order by ItemSortNo", "tb_S_Setting");
-                String strIndex, strLabel, strCmbBox, strLabMc;
+                String strItemName, strLabel, strCmbBox, strNo;
                 ComboBox cmbBoxControl;
                 foreach (DataRow dr in ds.Tables[0].Rows)
                 {
-                    dr["ItemID"].ToString();
-                    strLabMc = Convert.ToInt32(dr["ItemSortNo"]).ToString("00");
-                    strLabel = "lab" + strLabMc;
-                    strIndex = dr["ItemName"].ToString();
-                    ((Label)this.groupBox1.Controls[strLabel]).Text = strIndex;
+                    strNo = Convert.ToInt32(dr["ItemSortNo"]).ToString("00");
+                    strLabel = "lab" + strNo;
+                    strItemName = dr["ItemName"].ToString();
+                    ((Label)this.groupBox1.Controls[strLabel]).Text = strItemName;
                     ((Label)this.groupBox1.Controls[strLabel]).ForeColor = Color.Red;
-                    strCmbBox = "cmbSpecs" + strLabMc;
-                    dr["ItemType"].ToString();
+                    strCmbBox = "cmbSpecs" + strNo;
                     cmbBoxControl = (ComboBox)this.groupBox1.Controls[strCmbBox];
                     cmbBoxControl.Enabled = true;
                 }

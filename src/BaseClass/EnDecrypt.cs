@@ -20,13 +20,13 @@ namespace IMS.BaseClass
         /// <returns></returns>
         public string Encrypt(string str)
         {
-            System.Security.Cryptography.DESCryptoServiceProvider aes = new System.Security.Cryptography.DESCryptoServiceProvider();
-            byte[] byKey = System.Text.ASCIIEncoding.Unicode.GetBytes(encryptKey);
-            byte[] byEncrypt = System.Text.ASCIIEncoding.Unicode.GetBytes(str);
+            System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
+            byte[] byKey = Encoding.Unicode.GetBytes(encryptKey);
+            byte[] byEncrypt = Encoding.Unicode.GetBytes(str);
 
             MemoryStream ms = new MemoryStream();
 
-            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, aes.CreateEncryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
+            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, des.CreateEncryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
 
             cst.Write(byEncrypt, 0, byEncrypt.Length);
             cst.FlushFinalBlock();
@@ -48,19 +48,19 @@ namespace IMS.BaseClass
                 return "";
             }
 
-            System.Security.Cryptography.DESCryptoServiceProvider aes = new System.Security.Cryptography.DESCryptoServiceProvider();
+            System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
 
-            byte[] byKey = System.Text.ASCIIEncoding.Unicode.GetBytes(encryptKey);
+            byte[] byKey = Encoding.Unicode.GetBytes(encryptKey);
             byte[] byDecrypt = Convert.FromBase64String(str);
 
             MemoryStream ms = new MemoryStream();
 
-            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, aes.CreateDecryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
+            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, des.CreateDecryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
 
             cst.Write(byDecrypt, 0, byDecrypt.Length);
             cst.FlushFinalBlock();
 
-            return System.Text.ASCIIEncoding.Unicode.GetString(ms.ToArray());
+            return Encoding.Unicode.GetString(ms.ToArray());
         }
 
 
@@ -88,13 +88,13 @@ namespace IMS.BaseClass
         /// <returns></returns>
         public string EncryptUserPwd(string str)
         {
-            System.Security.Cryptography.DESCryptoServiceProvider aes = new System.Security.Cryptography.DESCryptoServiceProvider();
-            byte[] byKey = System.Text.ASCIIEncoding.Unicode.GetBytes(encryptKeyUserPwd);
-            byte[] byEncrypt = System.Text.ASCIIEncoding.Unicode.GetBytes(str);
+            System.Security.Cryptography.DESCryptoServiceProvider des = new System.Security.Cryptography.DESCryptoServiceProvider();
+            byte[] byKey = Encoding.Unicode.GetBytes(encryptKeyUserPwd);
+            byte[] byEncrypt = Encoding.Unicode.GetBytes(str);
 
             MemoryStream ms = new MemoryStream();
 
-            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, aes.CreateEncryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
+            System.Security.Cryptography.CryptoStream cst = new System.Security.Cryptography.CryptoStream(ms, des.CreateEncryptor(byKey, byKey), System.Security.Cryptography.CryptoStreamMode.Write);
 
             cst.Write(byEncrypt, 0, byEncrypt.Length);
             cst.FlushFinalBlock();

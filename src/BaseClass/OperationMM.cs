@@ -15,60 +15,58 @@ namespace IMS.BaseClass
         public string txtReplaceString(string s)
         {
             string[] strArr = s.Split(new char[0]);
-            string stringFTPPath = "";
+            string strResult = "";
             for (int i = 0; i < strArr.Length; i++)
             {
                 if (strArr[i] != "")
                 {
-                    stringFTPPath = stringFTPPath + strArr[i].ToString().Trim();
+                    strResult = strResult + strArr[i].Trim();
                 }
             }
-            stringFTPPath = stringFTPPath.Trim();
-            stringFTPPath = stringFTPPath.Replace("'", "");
-            stringFTPPath = stringFTPPath.Replace("‘", "");
-            stringFTPPath = stringFTPPath.Replace("＂", "");
-            stringFTPPath = stringFTPPath.Replace("“", "");
-            stringFTPPath = stringFTPPath.Replace("”", "");
-            stringFTPPath = stringFTPPath.Replace("，", ",");
-            stringFTPPath = stringFTPPath.Replace("。", ".");
-            stringFTPPath = stringFTPPath.Replace("\\", "/");
-            stringFTPPath = stringFTPPath.Replace("：", ":");
-            stringFTPPath = stringFTPPath.Replace("（", "(");
-            stringFTPPath = stringFTPPath.Replace("）", ")");
-            return stringFTPPath;
+            strResult = strResult.Trim();
+            strResult = strResult.Replace("'", "");
+            strResult = strResult.Replace("‘", "");
+            strResult = strResult.Replace("＂", "");
+            strResult = strResult.Replace("“", "");
+            strResult = strResult.Replace("”", "");
+            strResult = strResult.Replace("，", ",");
+            strResult = strResult.Replace("。", ".");
+            strResult = strResult.Replace("\\", "/");
+            strResult = strResult.Replace("：", ":");
+            strResult = strResult.Replace("（", "(");
+            strResult = strResult.Replace("）", ")");
+            return strResult;
 
         }
 
         public string txtReplaceWithSpaceString(string s)
         {
-            string stringFTPPath = "";
-            stringFTPPath = s.Trim();
-            stringFTPPath = stringFTPPath.Replace("'", "");
-            stringFTPPath = stringFTPPath.Replace("‘", "");
-            stringFTPPath = stringFTPPath.Replace("＂", "");
-            stringFTPPath = stringFTPPath.Replace("“", "");
-            stringFTPPath = stringFTPPath.Replace("”", "");
-            stringFTPPath = stringFTPPath.Replace("，", ",");
-            stringFTPPath = stringFTPPath.Replace("。", ".");
-            stringFTPPath = stringFTPPath.Replace("\\", "/");
-            stringFTPPath = stringFTPPath.Replace("：", ":");
-            stringFTPPath = stringFTPPath.Replace("（", "(");
-            stringFTPPath = stringFTPPath.Replace("）", ")");
-            return stringFTPPath;
+            string strResult = s.Trim();
+            strResult = strResult.Replace("'", "");
+            strResult = strResult.Replace("‘", "");
+            strResult = strResult.Replace("＂", "");
+            strResult = strResult.Replace("“", "");
+            strResult = strResult.Replace("”", "");
+            strResult = strResult.Replace("，", ",");
+            strResult = strResult.Replace("。", ".");
+            strResult = strResult.Replace("\\", "/");
+            strResult = strResult.Replace("：", ":");
+            strResult = strResult.Replace("（", "(");
+            strResult = strResult.Replace("）", ")");
+            return strResult;
         }
 
         public string txtReplaceFindKey(string s)
         {
-            string stringFTPPath = "";
-            stringFTPPath = s.Trim();
-            stringFTPPath = stringFTPPath.Replace(" ", "%");
-            stringFTPPath = stringFTPPath.Replace("+", "%");
-            stringFTPPath = stringFTPPath.Replace("，", "%");
-            stringFTPPath = stringFTPPath.Replace(";", "%");
-            stringFTPPath = stringFTPPath.Replace("/", "%");
-            stringFTPPath = stringFTPPath.Replace("\\", "/");
+            string strResult = s.Trim();
+            strResult = strResult.Replace(" ", "%");
+            strResult = strResult.Replace("+", "%");
+            strResult = strResult.Replace("，", "%");
+            strResult = strResult.Replace(";", "%");
+            strResult = strResult.Replace("/", "%");
+            strResult = strResult.Replace("\\", "/");
 
-            return stringFTPPath;
+            return strResult;
         }
 
         DataBase db = new DataBase();
@@ -91,7 +89,7 @@ namespace IMS.BaseClass
         public int DataGridViewSetVisible(string FieldName, bool check)
         {
             SqlParameter[] parms = {
-                                           db.MakeInParam("@Visible",SqlDbType.Bit,1,Convert.ToBoolean(check)),
+                                           db.MakeInParam("@Visible",SqlDbType.Bit,1,check),
                                            db.MakeInParam("@FieldName",SqlDbType.NVarChar,255,FieldName)
             };
             return db.RunProc("update tb_M_DgvList set Visible=@Visible where FieldName=@FieldName", parms);
@@ -134,23 +132,23 @@ namespace IMS.BaseClass
                 {
                     if (strFieldType == "bit")
                     {
-                        DataGridViewCheckBoxColumn strcol=new DataGridViewCheckBoxColumn();
-                        strcol.Name = strFieldName;
-                        strcol.DataPropertyName = strFieldName;
-                        strcol.HeaderText = dt.Rows[i]["FieldDesc"].ToString();
-                        strcol.Width = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
-                        strcol.Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
-                        dgvName.Columns.Add(strcol);
+                        DataGridViewCheckBoxColumn col=new DataGridViewCheckBoxColumn();
+                        col.Name = strFieldName;
+                        col.DataPropertyName = strFieldName;
+                        col.HeaderText = dt.Rows[i]["FieldDesc"].ToString();
+                        col.Width = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
+                        col.Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
+                        dgvName.Columns.Add(col);
                     }
                     else
                     {
-                        DataGridViewTextBoxColumn strcol = new DataGridViewTextBoxColumn();
-                        strcol.Name = strFieldName;
-                        strcol.DataPropertyName = strFieldName;
-                        strcol.HeaderText = dt.Rows[i]["FieldDesc"].ToString();
-                        strcol.Width = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
-                        strcol.Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
-                        dgvName.Columns.Add(strcol);
+                        DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn();
+                        col.Name = strFieldName;
+                        col.DataPropertyName = strFieldName;
+                        col.HeaderText = dt.Rows[i]["FieldDesc"].ToString();
+                        col.Width = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
+                        col.Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
+                        dgvName.Columns.Add(col);
                     }  
                 }
             }
@@ -168,20 +166,20 @@ namespace IMS.BaseClass
             string strFieldName;
             string strFieldDesc;
             string strFieldType;
-            int strWidth;
+            int iWidth;
             DataTable dt = GetDataGridViewList(strTableName).Tables["tb_M_DgvList"];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 strFieldName = dt.Rows[i]["FieldName"].ToString();
                 strFieldDesc = dt.Rows[i]["FieldDesc"].ToString();
                 strFieldType = dt.Rows[i]["FieldType"].ToString().ToLower();
-                strWidth = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
+                iWidth = Convert.ToInt16(dt.Rows[i]["Width"].ToString());
                 if (dgvName.Cols[strFieldName] == null)
                 {
                     continue;
                 }
                 dgvName.Cols[strFieldName].Caption = strFieldDesc;
-                dgvName.Cols[strFieldName].Width = strWidth;
+                dgvName.Cols[strFieldName].Width = iWidth;
                 dgvName.Cols[strFieldName].Visible = Convert.ToBoolean(dt.Rows[i]["Visible"].ToString());
             }
             dgvName.Visible = true;
@@ -340,22 +338,22 @@ namespace IMS.BaseClass
 
         public int GetiNo(string strSqlA, string strSqlB)
         {
-            string strGetNoSqlStr = "";
+            string strNo = "";
             int iNo = 0;
-            strGetNoSqlStr = db.RunProcExecScalarToStr(strSqlA);
-            if (!string.IsNullOrEmpty(strGetNoSqlStr))
+            strNo = db.RunProcExecScalarToStr(strSqlA);
+            if (!string.IsNullOrEmpty(strNo))
             {
-                if (!int.TryParse(strGetNoSqlStr, out iNo))
+                if (!int.TryParse(strNo, out iNo))
                 {
                     MessageBox.Show("转换父级流水号出错！默认流水号为1，如已有编码数据，请勿随意变换规格！", "软件提示");
                 }
             }
             else
             {
-                strGetNoSqlStr = db.RunProcExecScalarToStr(strSqlB);
-                if (!string.IsNullOrEmpty(strGetNoSqlStr))
+                strNo = db.RunProcExecScalarToStr(strSqlB);
+                if (!string.IsNullOrEmpty(strNo))
                 {
-                    if (!int.TryParse(strGetNoSqlStr, out iNo))
+                    if (!int.TryParse(strNo, out iNo))
                     {
                         MessageBox.Show("转换父级流水号出错！默认流水号为1，如已有编码数据，请勿随意变换规格！", "软件提示");
                     }
@@ -366,7 +364,7 @@ namespace IMS.BaseClass
                 }               
                 else
                 {
-                    strGetNoSqlStr = "01";
+                    strNo = "01";
                     iNo = 1;
                 }
             }
@@ -1494,11 +1492,11 @@ namespace IMS.BaseClass
             return db.RunProcExecScalarToStr("SELECT GoName  FROM tb_M_Goods where GoID='" + strGoID + "' ");
         }
 
-        public int UpdateBOMList(string StrBiTempID,string strBomID)
+        public int UpdateBOMList(string strTempID,string strBomID)
         {
             SqlParameter[] parms = {
                                            db.MakeInParam("@BomID",SqlDbType.NVarChar,255,strBomID),
-                                           db.MakeInParam("@TempID",SqlDbType.NVarChar,255,StrBiTempID)
+                                           db.MakeInParam("@TempID",SqlDbType.NVarChar,255,strTempID)
             };
             return db.RunProc("Update tb_M_BOMDetail set BomID=@BomID where BomID=@TempID", parms);
         }
@@ -1551,8 +1549,7 @@ namespace IMS.BaseClass
         {
             string sql = "Select * from view_M_BOMExpand";
             dtProvider = db.GetDataTable(sql, "view_M_BOMExpend");
-            DataSet ds = null;
-            ds = BOMTreeFill();
+            DataSet ds = BOMTreeFill();
             dv = ds.Tables[0].DefaultView;
             trvNode.Nodes.Clear();
             trvNode.Nodes.Add(strRootNodeCode, strRootNodeDesc);
@@ -1609,9 +1606,8 @@ namespace IMS.BaseClass
         {
             string sql = "Select * from view_M_BOMExpand";
             dtProvider = db.GetDataTable(sql, "view_M_BOMExpend");
-            int strLevel;
-            DataSet ds = null;
-            ds = BOMTreeFill();
+            int iLevel;
+            DataSet ds = BOMTreeFill();
             dv = ds.Tables[0].DefaultView;
             dv.RowFilter = "BOM编号 = '" + strCID + "'";
             foreach (DataRowView drv in dv)
@@ -1620,11 +1616,11 @@ namespace IMS.BaseClass
                 strNodeDesc = drv["物料名称"].ToString();
                 drTarget = dtProvider.NewRow();
                 drTarget.ItemArray = drv.Row.ItemArray;
-                strLevel = 1;
-                drTarget["层次"] = strLevel;
+                iLevel = 1;
+                drTarget["层次"] = iLevel;
                 drTarget["末节点"] = 0;
             
-                childRowView(strNodeCode, strLevel);
+                childRowView(strNodeCode, iLevel);
             
             }
             c1FlexGrid_BomExpand.DataSource = dtProvider;        
